@@ -1,12 +1,8 @@
 using System.Threading.Tasks;
 using AutoMapper;
-using Lagartas.Dto;
-using Lagartas.Mobile.Entities;
 using Lagartas.Mobile.Helpers;
-using Lagartas.Mobile.Helpers.Extensions;
 using Lagartas.Mobile.Interfaces;
 using Lagartas.Mobile.Models;
-using Lagartas.Mobile.PageModels;
 using Lagartas.Mobile.Pages;
 using Lagartas.Mobile.Resources;
 using Lagartas.Mobile.Services;

@@ -1,24 +1,15 @@
 using System;
-using Lagartas.Mobile.Localization;
 using Lagartas.Mobile.Models;
 using Xamarin.Forms;
 using Lagartas.Mobile.CustomComponents;
 using Lagartas.Mobile.Interfaces;
 using Lagartas.Mobile.ViewModels;
-using Lagartas.Mobile.Utils;
 
 namespace Lagartas.Mobile.Pages
 {
     public partial class BugsCollectPage : ContentPage
     {
         bool _isBusy;
-        #region Components Definition
-
-        //Buttons
-        CircleView SubButton;
-        CircleView AddButton;
-
-        #endregion
 
         public BugsCollectPage(Coleta coleta)
         {

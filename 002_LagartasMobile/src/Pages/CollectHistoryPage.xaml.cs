@@ -1,6 +1,5 @@
 using Lagartas.Mobile.Interfaces;
 using Lagartas.Mobile.ViewModels;
-using LagartasDto;
 using Xamarin.Forms;
 
 namespace Lagartas.Mobile.Pages

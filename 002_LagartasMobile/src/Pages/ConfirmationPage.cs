@@ -7,8 +7,6 @@ namespace Lagartas.Mobile.Pages
 {
     public partial class ConfirmationPage : ContentPage
     {
-        private string Title = string.Empty;
-
         public ConfirmationPage(Color color, string title, string message, ImageSource image)
         {
             NavigationPage.SetHasBackButton(this, false);

@@ -1,4 +1,3 @@
-using LagartasDto.DTO;
 using Lagartas.Mobile.CustomComponents;
 using Lagartas.Mobile.Resources;
 using Xamarin.Forms;
@@ -6,7 +5,6 @@ using Xamarin.Forms.Xaml;
 using Lagartas;
 using Lagartas.Mobile.ViewModels;
 using Plugin.Connectivity;
-using Lagartas.Mobile.Utilities;
 using Lagartas.Mobile.Helpers;
 
 namespace Lagartas.Mobile.Pages

@@ -4,7 +4,6 @@ using Lagartas.Mobile.CustomComponents;
 using Lagartas.Mobile.ViewModels;
 using Lagartas.Mobile.Helpers;
 using Lagartas.Mobile.Interfaces;
-using Lagartas.Mobile.CustomComponents.Buttons;
 
 using Xamarin.Forms;
 

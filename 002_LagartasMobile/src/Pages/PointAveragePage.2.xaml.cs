@@ -12,7 +12,7 @@ namespace Lagartas.Mobile.Pages
 		{
 			Title = "Média por Ponto";
 
-			var saveToolbar = new ToolbarItem { Icon = Images.LogoRalsarex };
+			var saveToolbar = new ToolbarItem { IconImageSource = Images.LogoRalsarex };
 			saveToolbar.SetBinding(MenuItem.CommandProperty, "UpdateUserPositionCommand");
 			ToolbarItems.Add(saveToolbar);
 

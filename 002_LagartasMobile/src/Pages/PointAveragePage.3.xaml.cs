@@ -6,8 +6,6 @@ namespace Lagartas.Mobile.Pages
 {
     public partial class PointAveragePage : ContentPage
     {
-        private sealed partial class o
-        {
             /// <summary>
             /// Builds one list row as a ViewCell; every label and icon binds by property name, so
             /// the row's BindingContext must expose PontoNome, FazendaNome, FazendaProp, Distancia,
@@ -178,6 +176,5 @@ namespace Lagartas.Mobile.Pages
                 var content = new ContentView { Content = grid };
                 return new ViewCell { View = content };
             }
-        }
     }
 }

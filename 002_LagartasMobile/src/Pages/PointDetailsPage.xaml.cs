@@ -1,4 +1,7 @@
+using Lagartas.Mobile.Helpers;
+using Lagartas.Mobile.Models;
 using Lagartas.Mobile.Resources;
+using Lagartas.Mobile.ViewModels;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 
@@ -14,16 +17,22 @@ namespace Lagartas.Mobile.Pages
 		/// </summary>
 		NumericalStripLine LowPopulation, MediumPopulation, HighPopulation;
 
+		public PointDetailsPage(PontoInfo ponto, PragaSettings praga)
+		{
+			BindingContext = new PointDetailsViewModel(Navigation, ponto, praga);
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Builds the page in code: a scrolling info list and chart above a four-column pest bar.
 		/// </summary>
 		private void InitializeComponent()
 		{
-			SetBinding(TitleProperty, "Title");
+			this.SetBinding(TitleProperty, "Title");
 
 			ToolbarItem positionItem = new ToolbarItem()
 			{
-				Icon = Images.LogoRalsarex
+				IconImageSource = Images.LogoRalsarex
 			};
 			positionItem.SetBinding(MenuItem.CommandProperty, "UpdateUserPositionCommand");
 			ToolbarItems.Add(positionItem);

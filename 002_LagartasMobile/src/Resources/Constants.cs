@@ -2,8 +2,6 @@
  * Holds the map service settings and the SQLite DDL for the local nightly-average statistics
  * table. The DDL is kept as plain strings that the caller must execute.
  */
-using Lagartas.Dto;
-using Lagartas.Dto.Types;
 
 namespace Lagartas.Mobile.Resources
 {

@@ -49,7 +49,8 @@ namespace Lagartas.Mobile.Services
                 while(getMetadataTasks.Any())
                 {
                     var finishedTask = await Task.WhenAny(getMetadataTasks).ConfigureAwait(false);
-                    progress.Report(1 / getMetadataTasks.Count);
+                    await finishedTask;
+                    progress.Report(1.0 / getMetadataTasks.Count);
 
                     getMetadataTasks.Remove(finishedTask);
                 }

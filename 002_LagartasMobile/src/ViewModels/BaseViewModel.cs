@@ -66,6 +66,16 @@ namespace Lagartas.Mobile.ViewModels
             await Navigation.PopAsync();
         }
 
+        Command updateUserPositionCommand;
+        public const string UpdateUserPositionCommandPropertyName = "UpdateUserPositionCommand";
+        /// <summary>
+        /// Refreshes the position stored in Settings from the GPS.
+        /// </summary>
+        public Command UpdateUserPositionCommand
+            =>
+            updateUserPositionCommand ??
+            (updateUserPositionCommand = new Command(async () => await Services.LocationService.UpdateUserPosition()));
+
         #endregion
 
         #region INotifyPropertyChanged implementation

@@ -2,7 +2,6 @@ using Lagartas.Mobile.Extensions;
 using Lagartas.Mobile.Helpers;
 using Lagartas.Mobile.Interfaces;
 using Lagartas.Mobile.Models;
-using Lagartas.Mobile.Models.Db;
 using Lagartas.Mobile.Models.Views;
 using Lagartas.Mobile.Pages;
 using Lagartas.Mobile.Repositories;

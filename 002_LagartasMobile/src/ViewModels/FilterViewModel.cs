@@ -243,7 +243,7 @@ namespace Lagartas.Mobile.ViewModels
 
 		#region Bindable Properties
 		/// <summary>
-		/// Fixed at construction. MonthlyAverage selects the monthly fetch, tracker call and page
+		/// Fixed at construction. MENSAL selects the monthly fetch, tracker call and page
 		/// in ExecuteDoneCommand; any other value selects the night ones.
 		/// </summary>
 		ReportEnum Type {
@@ -1056,7 +1056,7 @@ namespace Lagartas.Mobile.ViewModels
 				// given to the page.
 				string Location = string.Concat(EstadoSource[SelectedEstadoIndex].Nome, '/', RegionalSource[SelectedRegionalIndex].Nome, '/', RegiaoSource[SelectedRegiaoIndex].Nome, '/', MunicipioSource[SelectedMunicipioIndex].Nome);
 
-				if (Type == ReportEnum.MonthlyAverage)
+				if (Type == ReportEnum.MENSAL)
 				{
 					IsLoading = true;
 
@@ -1109,7 +1109,7 @@ namespace Lagartas.Mobile.ViewModels
 			{
 				string Location = string.Concat(EstadoSource[SelectedEstadoIndex].Nome, '/', RegionalSource[SelectedRegionalIndex].Nome, '/', RegiaoSource[SelectedRegiaoIndex].Nome);
 
-				if (Type == ReportEnum.MonthlyAverage)
+				if (Type == ReportEnum.MENSAL)
 				{
 					IsLoading = true;
 
@@ -1156,7 +1156,7 @@ namespace Lagartas.Mobile.ViewModels
 			{
 				string Location = string.Concat(EstadoSource[SelectedEstadoIndex].Nome, '/', RegionalSource[SelectedRegionalIndex].Nome);
 
-				if (Type == ReportEnum.MonthlyAverage)
+				if (Type == ReportEnum.MENSAL)
 				{
 					IsLoading = true;
 
@@ -1204,7 +1204,7 @@ namespace Lagartas.Mobile.ViewModels
 				// With only an Estado picked, Location is just its name, with no separator.
 				string Location = EstadoSource[SelectedEstadoIndex].Nome;
 
-				if (Type == ReportEnum.MonthlyAverage)
+				if (Type == ReportEnum.MENSAL)
 				{
 					IsLoading = true;
 

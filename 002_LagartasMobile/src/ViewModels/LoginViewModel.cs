@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Lagartas.Mobile.Services;
+using Lagartas.Mobile.Extensions;
 using Lagartas.Mobile.Helpers;
 using Lagartas.Mobile.Pages;
 using Lagartas.Mobile.Models;
@@ -12,8 +13,8 @@ namespace Lagartas.Mobile.ViewModels
 {
     public class LoginViewModel: BaseViewModel
     {
-        public const string UserPropertyName = "Usuario";
-        public const string PasswordPropertyName = "Senha";
+        public const string UserPropertyName = "User";
+        public const string PasswordPropertyName = "Password";
         public const string IsLoadingPropertyName = "IsLoading";
 
         private bool isLoading;
@@ -105,13 +106,13 @@ namespace Lagartas.Mobile.ViewModels
                     var result = await syncService.Login(User, Password);
                     IsLoading = false;
 
-                    if (result == LoginResult.Ok)
+                    if (result == LoginResult.Success)
                     {
                         await Navigation.PushAsync(new LoadingPage(false));
                         // Removes every page below the new LoadingPage so Back cannot return to
                         // the login screen. Index 0 is always the bottom page, so the loop empties
-                        // the stack from the root upward.
-                        while (Navigation.NavigationStack.Count > 0)
+                        // the stack from the root upward until LoadingPage is the root.
+                        while (Navigation.NavigationStack.Count > 1)
                             Navigation.RemovePage(Navigation.NavigationStack[0]);
                     }
                     // Separate ifs rather than else-if: a result other than these three values
@@ -161,16 +162,7 @@ namespace Lagartas.Mobile.ViewModels
 
         protected AccessLevel GetAccessLevel(string access)
         {
-            // The order sets priority. Any text containing "admin" wins over "gestor" or
-            // "coletor", so "admin coletor" maps to ADMIN. Text with no match falls back to
-            // PUBLICO. A null access throws.
-            if (access.ToLower().Contains("admin"))
-                return AccessLevel.ADMIN;
-            if (access.ToLower().Contains("gestor"))
-                return AccessLevel.GESTOR;
-            if (access.ToLower().Contains("coletor"))
-                return AccessLevel.COLETOR;
-            return AccessLevel.PUBLICO;
+            return access.ToAccessLevel();
         }
 	}
 }

@@ -5,7 +5,6 @@ using Lagartas.Mobile.Pages;
 using Lagartas.Mobile.Helpers;
 using Lagartas.Mobile.Extensions;
 using Lagartas.Mobile.Resources;
-using Language.Lang.Messages;
 using Lagartas.Mobile.Interfaces;
 
 namespace Lagartas.Mobile.ViewModels

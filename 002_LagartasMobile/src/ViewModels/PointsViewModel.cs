@@ -236,8 +236,8 @@ namespace Lagartas.Mobile.ViewModels
             var sqliteInterface = DependencyService.Get<ISQLite>();
             var service = new DataService(sqliteInterface);
 
-            // The parameter must be a boxed long point id; any other type fails the cast.
-            var ponto = service.GetPontoById((long)parameter);
+            // The parameter is the list's PontoView of the point.
+            var ponto = service.GetPontoById(((PontoView)parameter).PontoId);
 
             await Navigation.PushAsync(new NewPointPage(ponto));
         }

@@ -28,7 +28,7 @@ namespace Lagartas.Mobile.ViewModels
 		private bool isLoading;
 
 		private Command createCommand;
-		public const string CreateCommandPropertyName = "RegisterCommand";
+		public const string CreateCommandPropertyName = "CreateCommand";
 
 		/// <summary>
 		/// Each field has a pair of flags, Filled and NotFilled, that validateFields always sets to
