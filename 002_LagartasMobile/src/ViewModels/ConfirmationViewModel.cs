@@ -130,9 +130,9 @@ namespace Lagartas.Mobile.ViewModels
                 }
                 else
                 {
-                    // Elsewhere only the top page is removed here and the next one is popped, so
-                    // the pop animates back to the page underneath.
-                    Navigation.RemovePage(Navigation.NavigationStack[qtdPagesNavigationStack - 1]);
+                    // Elsewhere the page beneath is removed here and the confirmation is popped, so
+                    // the pop animates back to the page underneath both.
+                    Navigation.RemovePage(Navigation.NavigationStack[qtdPagesNavigationStack - 2]);
                     await Navigation.PopAsync();
                     MessagingCenter.Send(new RefreshPointsMessage(), RefreshPointsMessage.RefreshPoints);     
                 }
