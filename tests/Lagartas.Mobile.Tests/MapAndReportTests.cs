@@ -1,0 +1,99 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Lagartas.Host;
+using Lagartas.Mobile.CustomComponents;
+using Lagartas.Mobile.Helpers;
+using Lagartas.Mobile.Pages;
+using Lagartas.Mobile.ViewModels;
+using Syncfusion.SfChart.XForms;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Lagartas.Mobile.Tests
+{
+    public class MapAndReportTests
+    {
+        /// <summary>Signs in, makes a point with a collection of 6 Helicoverpa moths and syncs it.</summary>
+        private static async Task WithCollection(AppDriver app)
+        {
+            await app.LogIn();
+            var ponto = await PointAndCollectionTests.NewPoint(app, "Armadilha Norte");
+            await PointAndCollectionTests.NewCollection(app, ponto, 6, 1);
+            var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
+            await app.Tap("SincronizarCommand");
+            await app.Until(() => HostTracker.Calls.Count(c => c == "Download AutoSync") == syncs + 1 && AppHost.CurrentPage is MenuPage, "the sync");
+        }
+
+        [Fact]
+        public async Task MapColoursPinsPerPestAndOpensTheirAverages()
+        {
+            using (var app = new AppDriver())
+            {
+                await WithCollection(app);
+                await app.Tap("MonitoramentoPressedCommand");
+                await app.UntilPage<MonitoringPage>();
+                var map = app.Find<CustomMap>(m => true);
+                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                Assert.Equal(PinStyle.VERMELHO, map.CustomPins[0].Style);
+                Assert.Equal(Settings.MapType, map.MapType);
+
+                await app.TapGesture("SecondPragaPressed");
+                Assert.Equal(PinStyle.AMARELO, map.CustomPins[0].Style);
+
+                await app.Tap("VoltarCommand");
+                Assert.False(((MonitoringViewModel)app.Page.BindingContext).AvisoVisibility);
+
+                await app.Ui(() => { map.OnPinInfoClicked(long.Parse(map.CustomPins[0].Id)); return true; });
+                await app.UntilPage<PointDetailsPage>();
+                var details = (PointDetailsViewModel)app.Page.BindingContext;
+                Assert.Equal("Armadilha Norte", app.Page.Title);
+                Assert.Equal(1, details.NightAverage);
+                var series = app.Find<SfChart>(c => true).Series.Single();
+                Assert.Equal(new[] { 1d }, series.ItemsSource.Cast<ChartDataPoint>().Select(p => p.YValue));
+            }
+        }
+
+        [Fact]
+        public async Task MonthlyReportOfAStateShowsItsAverages()
+        {
+            using (var app = new AppDriver())
+            {
+                await WithCollection(app);
+                await app.Tap("RelatoriosPressedCommand");
+                await app.UntilPage<ReportsPage>();
+                var list = app.Find<ListView>(l => true);
+                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média Mensal"));
+                await app.UntilPage<FilterPage>();
+                var picker = app.Find<BindablePicker>(p => p.ItemsSource != null);
+                await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf("Paraná"));
+                await app.Tap("GERAR GRÁFICOS");
+                await app.UntilPage<MonthlyAveragePage>();
+
+                var series = app.Find<SfChart>(c => true).Series.Single();
+                Assert.Equal(new[] { 6d }, series.ItemsSource.Cast<ChartDataPoint>().Select(p => p.YValue));
+                Assert.Contains("ReportMensal Paraná///", HostTracker.Calls);
+            }
+        }
+
+        [Fact]
+        public async Task NightlyReportOfChosenPoints()
+        {
+            using (var app = new AppDriver())
+            {
+                await WithCollection(app);
+                await app.Tap("RelatoriosPressedCommand");
+                await app.UntilPage<ReportsPage>();
+                var list = app.Find<ListView>(l => true);
+                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média por Ponto"));
+                await app.UntilPage<PointAveragePage>();
+                await app.TapGesture("SelectAllCommand");
+                await app.TapGesture("AddPontoCommand");
+                await app.UntilPage<NightAveragePage>();
+
+                var viewModel = (NigthAverageViewModel)app.Page.BindingContext;
+                Assert.Equal(new[] { 6d }, viewModel.DataPoints.Select(p => p.YValue));
+                Assert.Equal(Resources.Colors.RangeVermelho, viewModel.CustomBrushes.Single());
+            }
+        }
+    }
+}
