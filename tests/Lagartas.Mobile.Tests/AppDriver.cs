@@ -21,6 +21,7 @@ namespace Lagartas.Mobile.Tests
         public const string Senha = "coletor123";
 
         public ApiServer Server { get; }
+        public string DataFolder { get; }
         public string ApiUri { get; }
 
         public AppDriver()
@@ -32,7 +33,8 @@ namespace Lagartas.Mobile.Tests
             ApiUri = $"http://127.0.0.1:{port}/";
             Server = new ApiServer(ApiUri, Path.Combine(Path.GetDirectoryName(typeof(AppDriver).Assembly.Location), "seed.json"));
             Server.Start();
-            AppHost.Init(Path.Combine(Path.GetTempPath(), "lagartas-" + Guid.NewGuid().ToString("N")), ApiUri, -23.31, -51.16);
+            DataFolder = Path.Combine(Path.GetTempPath(), "lagartas-" + Guid.NewGuid().ToString("N"));
+            AppHost.Init(DataFolder, ApiUri, -23.31, -51.16);
             AppHost.Alerts.Clear();
             HostTracker.Calls.Clear();
             HostToastNotifier.Shown.Clear();
@@ -92,7 +94,7 @@ namespace Lagartas.Mobile.Tests
         /// <summary>Types into the entry whose text is bound to the view model's property.</summary>
         public Task Type(string property, string text) => Ui(() =>
         {
-            foreach (var entry in AppHost.Descendants(AppHost.CurrentPage).OfType<Entry>())
+            foreach (var entry in AppHost.Descendants(AppHost.CurrentPage).OfType<InputView>())
             {
                 var bound = entry.BindingContext?.GetType().GetProperty(property);
                 if (bound == null)
@@ -128,6 +130,7 @@ namespace Lagartas.Mobile.Tests
         public void Dispose()
         {
             Server.Dispose();
+            Directory.Delete(DataFolder, true);
             Assert.Empty(AppHost.Main.Errors);
         }
     }

@@ -108,6 +108,27 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task SearchFiltersPointsAndAPublicUserGetsTheToast()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                await NewPoint(app, "Armadilha Norte");
+                await NewPoint(app, "Armadilha Sul");
+                await app.Type("Search", "sul");
+                var points = (PointsViewModel)app.Page.BindingContext;
+                await app.Until(() => points.Pontos.Count == 1, "the search");
+                Assert.Equal("Armadilha Sul", points.Pontos.Single().PontoNome);
+
+                Helpers.Settings.AccessLevel = Helpers.AccessLevel.PUBLICO;
+                await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
+                await app.Tap("PontosPressedCommand");
+                Assert.Contains("Você não possui acesso a esta funcionalidade", HostToastNotifier.Shown);
+                Assert.IsType<MenuPage>(app.Page);
+            }
+        }
+
+        [Fact]
         public async Task PointNeedsANameAndAFarm()
         {
             using (var app = new AppDriver())
@@ -154,7 +175,7 @@ namespace Lagartas.Mobile.Tests
                 await app.LogIn();
                 var ponto = await NewPoint(app, "Armadilha Norte");
                 await NewCollection(app, ponto, 2, 0);
-                await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
+                await Sync(app);
 
                 await app.Tap("ColetasPressedCommand");
                 await app.UntilPage<CollectHistoryPage>();
@@ -168,8 +189,25 @@ namespace Lagartas.Mobile.Tests
                 await app.Ui(() => AppHost.CurrentPage.Navigation.PopAsync());
                 await app.UntilPage<CollectHistoryPage>();
 
-                await app.Ui(() => { history.DeleteCommand.Execute(item); return true; });
-                await app.Until(() => history.ColetasGrouped.Count == 0, "the deletion");
+                // Another device sends an older collection of the point: sync leaves it out, and
+                // CARREGAR MAIS brings it until nothing older is left.
+                using (var client = new System.Net.Http.HttpClient { BaseAddress = new System.Uri(app.ApiUri) })
+                {
+                    var form = new System.Net.Http.FormUrlEncodedContent(new System.Collections.Generic.Dictionary<string, string> { { "userName", AppDriver.Coletor }, { "password", AppDriver.Senha }, { "grant_type", "password" } });
+                    var token = Newtonsoft.Json.Linq.JObject.Parse(await (await client.PostAsync("/token", form)).Content.ReadAsStringAsync())["access_token"];
+                    client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", (string)token);
+                    var older = $"[{{\"Id\":\"{item.ColetaId - 1000}\",\"PontoId\":\"{ponto.PontoId}\",\"CulturaId\":\"1\",\"EstadioFenologicoId\":\"1\",\"DataColeta\":\"2026-01-02T00:00:00Z\",\"Coletaindicador\":[]}}]";
+                    var created = await client.PostAsync("api/Coleta/Criar/", new System.Net.Http.StringContent(older, System.Text.Encoding.UTF8, "application/json"));
+                    Assert.Equal("1", await created.Content.ReadAsStringAsync());
+                }
+                await app.Ui(() => { history.LoadMoreCommand.Execute(null); return true; });
+                await app.Until(() => history.ColetasGrouped.Count == 2, "the older collection");
+                await app.Ui(() => { history.LoadMoreCommand.Execute(null); return true; });
+                await app.Until(() => !history.HasMoreToLoad, "the end of the collections");
+                Assert.Contains("Não existem mais coletas a serem carregadas", HostToastNotifier.Shown);
+
+                await app.Ui(() => { history.DeleteCommand.Execute(history.ColetasGrouped.SelectMany(g => g).First(c => c.ColetaId == item.ColetaId)); return true; });
+                await app.Until(() => history.ColetasGrouped.Count == 1, "the deletion");
                 Assert.True(Db.ColetaRepository.GetAllDeleted().Any());
             }
         }

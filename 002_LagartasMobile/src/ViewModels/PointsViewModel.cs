@@ -58,8 +58,7 @@ namespace Lagartas.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Rereads all points, then shows the first page. _loadCounter is not reset here, so after
-        /// a refresh the first load continues from its previous value.
+        /// Rereads all points, then shows the first page.
         /// </summary>
         private void Initialize()
         {
@@ -70,6 +69,7 @@ namespace Lagartas.Mobile.ViewModels
 
             HasPontos = PontosSource.Count > 0;
 
+            _loadCounter = 0;
             Pontos = new ObservableCollection<PontoView>();
             LoadMoreCommand.Execute(null);
         }
