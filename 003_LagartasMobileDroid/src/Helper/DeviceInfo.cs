@@ -18,8 +18,8 @@ namespace Lagartas.Mobile.Droid.Helper
 
         public Xamarin.Forms.Size GetDeviceSize()
         {
-            // Always returns 0x0.
-            return new Xamarin.Forms.Size(0, 0);
+            // The screen in density-independent units, from the metrics MainActivity sets.
+            return new Xamarin.Forms.Size(Metrics.WidthPixels / Metrics.Density, Metrics.HeightPixels / Metrics.Density);
         }
 
         public float GetFontScale()

@@ -16,10 +16,10 @@ namespace Lagartas.Mobile.Droid.Helpers
 
 		public Task<bool> Notify(ToastNotificationType type, string title, string description, TimeSpan duration, object context = null)
 		{
-            // The task is never completed, so awaiting Notify never returns.
             var completionSource = new TaskCompletionSource<bool>();
             // Only the description is shown, and the title and duration are not used.
             Toast.MakeText(Forms.Context, description, ToastLength.Short).Show();
+            completionSource.SetResult(true);
 
             return completionSource.Task;
         }

@@ -24,7 +24,7 @@ namespace Lagartas.Mobile.Droid.Renderers
     /// Shows CustomPins as Google Maps markers with an icon per PinStyle, a custom info window, and
     /// a callback to the Forms map when an info window is tapped.
     /// </summary>
-    public class CustomMapRenderer : MapRenderer, GoogleMap.IInfoWindowAdapter, IOnMapReadyCallback
+    public class CustomMapRenderer : MapRenderer, GoogleMap.IInfoWindowAdapter
     {
         GoogleMap map;
         IList<CustomPin> customPins;
@@ -34,11 +34,11 @@ namespace Lagartas.Mobile.Droid.Renderers
         /// </summary>
         bool isDrawn;
 
-        public CustomMapRenderer()
+        public CustomMapRenderer(Context context) : base(context)
         {
  
         }
-        protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.View> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<Map> e)
         {
             
             base.OnElementChanged(e);
@@ -53,15 +53,15 @@ namespace Lagartas.Mobile.Droid.Renderers
                 {
                     var formsMap = (CustomMap)e.NewElement;
                     customPins = formsMap.CustomPins;
-                    // The GoogleMap is delivered later through OnMapReady, so map stays null until
-                    // then and Redraw does nothing before that.
-                    Control.GetMapAsync(this);
+                    // The base asks for the GoogleMap, which comes later through OnMapReady, so
+                    // map stays null until then and Redraw does nothing before that.
                 }
 
         }
 
-        public void OnMapReady(GoogleMap googleMap)
+        protected override void OnMapReady(GoogleMap googleMap)
         {
+            base.OnMapReady(googleMap);
             map = googleMap;
 
             map.InfoWindowClick += OnInfoWindowClick;
@@ -202,16 +202,16 @@ namespace Lagartas.Mobile.Droid.Renderers
 		{
 			BitmapDescriptor imagePin = BitmapDescriptorFactory.DefaultMarker();
 			switch (style) {
-			case PinStyle.complete:
+			case PinStyle.AMARELO:
 				imagePin = BitmapDescriptorFactory.FromResource (Resource.Drawable.mappinyellow);
 				break;
-			case PinStyle.image:
+			case PinStyle.CINZA:
 				imagePin = BitmapDescriptorFactory.FromResource(Resource.Drawable.lagartaemoji);
 				break;
-			case PinStyle.comment:
+			case PinStyle.VERMELHO:
 				imagePin = BitmapDescriptorFactory.FromResource(Resource.Drawable.mappinredcomment);
 				break;
-			case PinStyle.position:
+			case PinStyle.AZUL:
 				imagePin = BitmapDescriptorFactory.FromResource(Resource.Drawable.mappin);
 				break;
 			}

@@ -4,6 +4,7 @@ using Lagartas.Mobile.Droid;
 using Xamarin.Forms;
 using Android.Content;
 using Android.Graphics;
+using Android.Views;
 using Android.Views.Animations;
 using Lagartas.Mobile.Droid.Renderers;
 

@@ -1,0 +1,32 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Com.Calberel.Tracker;
+using Lagartas.Mobile.Droid.Helper;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace Lagartas.Mobile.Droid
+{
+    /// <summary>
+    /// Starts Forms and its maps, gives DeviceInfo the screen's metrics and font scale, creates the
+    /// tracker that AndroidTracker sends through, and loads the app.
+    /// </summary>
+    [Activity(Label = "Lagartas", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    public class MainActivity : FormsApplicationActivity
+    {
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+
+            Forms.Init(this, bundle);
+            Xamarin.FormsMaps.Init(this, bundle);
+
+            DeviceInfo.Metrics = Resources.DisplayMetrics;
+            DeviceInfo.FontScale = Resources.Configuration.FontScale;
+            AndroidTracker.Tracker = new Tracker(this);
+
+            LoadApplication(new App());
+        }
+    }
+}
