@@ -325,6 +325,24 @@ namespace Com.Calberel.Tracker
 		/// </summary>
 		static IntPtr id_setLevel1_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel1' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel1", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel1_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel1 (string p0)
+		{
+			if (id_setLevel1_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel1", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		/// <summary>
 		/// Same pattern as the setLevel1 callback, for setLevel2(String).
 		/// </summary>
@@ -347,6 +365,24 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setLevel2_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel2' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel2", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel2_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel2 (string p0)
+		{
+			if (id_setLevel2_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel2", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 
 		/// <summary>
 		/// Same pattern as the setLevel1 callback, for setLevel3(String).
@@ -371,6 +407,24 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setLevel3_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel3' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel3", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel3_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel3 (string p0)
+		{
+			if (id_setLevel3_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel3", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		/// <summary>
 		/// Same pattern as the setLevel1 callback, for setLevel4(String).
 		/// </summary>
@@ -393,6 +447,24 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setLevel4_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel4' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel4", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel4_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel4 (string p0)
+		{
+			if (id_setLevel4_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel4_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel4", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel4_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 
 		/// <summary>
 		/// Same pattern as the setLevel1 callback, for setLevel5(String).
@@ -417,6 +489,24 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setLevel5_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel5' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel5", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel5_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel5 (string p0)
+		{
+			if (id_setLevel5_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel5_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel5", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel5_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		/// <summary>
 		/// Same pattern as the setLevel1 callback, for setLevel6(String).
 		/// </summary>
@@ -439,5 +529,23 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setLevel6_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Aisle']/method[@name='setLevel6' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLevel6", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;", "GetSetLevel6_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Aisle SetLevel6 (string p0)
+		{
+			if (id_setLevel6_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLevel6_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLevel6", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Aisle __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel6_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 	}
 }

@@ -443,6 +443,22 @@ namespace Com.Calberel.Tracker {
 		/// </summary>
 		static Delegate cb_setConfirmationRequired_Z;
 		static IntPtr id_setConfirmationRequired_Z;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setConfirmationRequired' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setConfirmationRequired", "(Z)Lcom/calberel/tracker/Order;", "GetSetConfirmationRequired_ZHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetConfirmationRequired (bool p0)
+		{
+			if (id_setConfirmationRequired_Z == IntPtr.Zero)
+				id_setConfirmationRequired_Z = JNIEnv.GetMethodID (class_ref, "setConfirmationRequired", "(Z)Lcom/calberel/tracker/Order;");
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setConfirmationRequired_Z, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetConfirmationRequired_ZHandler ()
 		{
 			if (cb_setConfirmationRequired_Z == null)
@@ -461,6 +477,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setNewCustomer_Z;
 		static IntPtr id_setNewCustomer_Z;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setNewCustomer' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setNewCustomer", "(Z)Lcom/calberel/tracker/Order;", "GetSetNewCustomer_ZHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetNewCustomer (bool p0)
+		{
+			if (id_setNewCustomer_Z == IntPtr.Zero)
+				id_setNewCustomer_Z = JNIEnv.GetMethodID (class_ref, "setNewCustomer", "(Z)Lcom/calberel/tracker/Order;");
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setNewCustomer_Z, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetNewCustomer_ZHandler ()
 		{
 			if (cb_setNewCustomer_Z == null)
@@ -476,6 +508,24 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setOrderId_Ljava_lang_String_;
 		static IntPtr id_setOrderId_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setOrderId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setOrderId", "(Ljava/lang/String;)Lcom/calberel/tracker/Order;", "GetSetOrderId_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetOrderId (string p0)
+		{
+			if (id_setOrderId_Ljava_lang_String_ == IntPtr.Zero)
+				id_setOrderId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setOrderId", "(Ljava/lang/String;)Lcom/calberel/tracker/Order;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setOrderId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 		static Delegate GetSetOrderId_Ljava_lang_String_Handler ()
 		{
 			if (cb_setOrderId_Ljava_lang_String_ == null)
@@ -496,6 +546,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setPaymentMethod_I;
 		static IntPtr id_setPaymentMethod_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setPaymentMethod' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setPaymentMethod", "(I)Lcom/calberel/tracker/Order;", "GetSetPaymentMethod_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetPaymentMethod (int p0)
+		{
+			if (id_setPaymentMethod_I == IntPtr.Zero)
+				id_setPaymentMethod_I = JNIEnv.GetMethodID (class_ref, "setPaymentMethod", "(I)Lcom/calberel/tracker/Order;");
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setPaymentMethod_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetPaymentMethod_IHandler ()
 		{
 			if (cb_setPaymentMethod_I == null)
@@ -515,6 +581,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setStatus_I;
 		static IntPtr id_setStatus_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setStatus' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setStatus", "(I)Lcom/calberel/tracker/Order;", "GetSetStatus_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetStatus (int p0)
+		{
+			if (id_setStatus_I == IntPtr.Zero)
+				id_setStatus_I = JNIEnv.GetMethodID (class_ref, "setStatus", "(I)Lcom/calberel/tracker/Order;");
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setStatus_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetStatus_IHandler ()
 		{
 			if (cb_setStatus_I == null)
@@ -530,6 +612,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setTurnover_D;
 		static IntPtr id_setTurnover_D;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Order']/method[@name='setTurnover' and count(parameter)=1 and parameter[1][@type='double']]"
+		[Register ("setTurnover", "(D)Lcom/calberel/tracker/Order;", "GetSetTurnover_DHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Order SetTurnover (double p0)
+		{
+			if (id_setTurnover_D == IntPtr.Zero)
+				id_setTurnover_D = JNIEnv.GetMethodID (class_ref, "setTurnover", "(D)Lcom/calberel/tracker/Order;");
+			global::Com.Calberel.Tracker.Order __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setTurnover_D, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetTurnover_DHandler ()
 		{
 			if (cb_setTurnover_D == null)

@@ -490,6 +490,22 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_setAction_Lcom_calberel_tracker_AbstractScreen_Action_;
 		static IntPtr id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setAction' and count(parameter)=1 and parameter[1][@type='com.calberel.tracker.AbstractScreen.Action']]"
+		[Register ("setAction", "(Lcom/calberel/tracker/AbstractScreen$Action;)Lcom/calberel/tracker/DynamicScreen;", "GetSetAction_Lcom_calberel_tracker_AbstractScreen_Action_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetAction (global::Com.Calberel.Tracker.AbstractScreen.Action p0)
+		{
+			if (id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_ == IntPtr.Zero)
+				id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lcom/calberel/tracker/AbstractScreen$Action;)Lcom/calberel/tracker/DynamicScreen;");
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate GetSetChapter1_Ljava_lang_String_Handler ()
 		{
 			if (cb_setChapter1_Ljava_lang_String_ == null)
@@ -513,6 +529,24 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_setChapter1_Ljava_lang_String_;
 		static IntPtr id_setChapter1_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setChapter1' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;", "GetSetChapter1_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetChapter1 (string p0)
+		{
+			if (id_setChapter1_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate GetSetChapter2_Ljava_lang_String_Handler ()
 		{
 			if (cb_setChapter2_Ljava_lang_String_ == null)
@@ -534,6 +568,24 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setChapter2_Ljava_lang_String_;
 		static IntPtr id_setChapter2_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setChapter2' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;", "GetSetChapter2_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetChapter2 (string p0)
+		{
+			if (id_setChapter2_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 
 		static Delegate GetSetChapter3_Ljava_lang_String_Handler ()
 		{
@@ -557,6 +609,24 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_setChapter3_Ljava_lang_String_;
 		static IntPtr id_setChapter3_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setChapter3' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;", "GetSetChapter3_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetChapter3 (string p0)
+		{
+			if (id_setChapter3_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate GetSetIsBasketScreen_ZHandler ()
 		{
 			if (cb_setIsBasketScreen_Z == null)
@@ -577,6 +647,22 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_setIsBasketScreen_Z;
 		static IntPtr id_setIsBasketScreen_Z;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setIsBasketScreen' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setIsBasketScreen", "(Z)Lcom/calberel/tracker/DynamicScreen;", "GetSetIsBasketScreen_ZHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetIsBasketScreen (bool p0)
+		{
+			if (id_setIsBasketScreen_Z == IntPtr.Zero)
+				id_setIsBasketScreen_Z = JNIEnv.GetMethodID (class_ref, "setIsBasketScreen", "(Z)Lcom/calberel/tracker/DynamicScreen;");
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setIsBasketScreen_Z, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate GetSetLevel2_IHandler ()
 		{
 			if (cb_setLevel2_I == null)
@@ -596,6 +682,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setLevel2_I;
 		static IntPtr id_setLevel2_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setLevel2' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setLevel2", "(I)Lcom/calberel/tracker/DynamicScreen;", "GetSetLevel2_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetLevel2 (int p0)
+		{
+			if (id_setLevel2_I == IntPtr.Zero)
+				id_setLevel2_I = JNIEnv.GetMethodID (class_ref, "setLevel2", "(I)Lcom/calberel/tracker/DynamicScreen;");
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 
 		static Delegate GetSetName_Ljava_lang_String_Handler ()
 		{
@@ -619,6 +721,24 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_setName_Ljava_lang_String_;
 		static IntPtr id_setName_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setName", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;", "GetSetName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetName (string p0)
+		{
+			if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate GetSetScreenId_IHandler ()
 		{
 			if (cb_setScreenId_I == null)
@@ -638,6 +758,22 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setScreenId_I;
 		static IntPtr id_setScreenId_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setScreenId' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setScreenId", "(I)Lcom/calberel/tracker/DynamicScreen;", "GetSetScreenId_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetScreenId (int p0)
+		{
+			if (id_setScreenId_I == IntPtr.Zero)
+				id_setScreenId_I = JNIEnv.GetMethodID (class_ref, "setScreenId", "(I)Lcom/calberel/tracker/DynamicScreen;");
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setScreenId_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 
 		static Delegate GetSetUpdate_Ljava_util_Date_Handler ()
 		{
@@ -660,5 +796,21 @@ namespace Com.Calberel.Tracker {
 
 		static Delegate cb_setUpdate_Ljava_util_Date_;
 		static IntPtr id_setUpdate_Ljava_util_Date_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreen']/method[@name='setUpdate' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+		[Register ("setUpdate", "(Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreen;", "GetSetUpdate_Ljava_util_Date_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreen SetUpdate (global::Java.Util.Date p0)
+		{
+			if (id_setUpdate_Ljava_util_Date_ == IntPtr.Zero)
+				id_setUpdate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setUpdate", "(Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreen;");
+			global::Com.Calberel.Tracker.DynamicScreen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setUpdate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 	}
 }

@@ -117,6 +117,21 @@ namespace Com.Calberel.Tracker
                 } finally {
                 }
             }
+            [global::Android.Runtime.Register ("setLevel2", "(I)V", "GetSetLevel2_IHandler")]
+            set {
+                if (id_setLevel2_I == IntPtr.Zero)
+                    id_setLevel2_I = JNIEnv.GetMethodID (class_ref, "setLevel2", "(I)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (value);
+
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setLevel2_I, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel2", "(I)V"), __args);
+                } finally {
+                }
+            }
         }
 
         static Delegate cb_getBackgroundMode;
@@ -141,6 +156,20 @@ namespace Com.Calberel.Tracker
 
         static Delegate cb_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_;
         static IntPtr id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Context']/method[@name='setBackgroundMode' and count(parameter)=1 and parameter[1][@type='com.calberel.tracker.Context.BackgroundMode']]"
+        [Register ("setBackgroundMode", "(Lcom/calberel/tracker/Context$BackgroundMode;)V", "GetSetBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_Handler")]
+        public virtual unsafe void SetBackgroundMode (global::Com.Calberel.Tracker.Context.BackgroundMode p0)
+        {
+            if (id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_ == IntPtr.Zero)
+                id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_ = JNIEnv.GetMethodID (class_ref, "setBackgroundMode", "(Lcom/calberel/tracker/Context$BackgroundMode;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod (Handle, id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_, __args);
+            } finally {
+            }
+        }
 #pragma warning disable 0169
         static Delegate GetSetBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_Handler ()
         {

@@ -69,6 +69,24 @@ namespace Com.Calberel.Tracker
 
         static IntPtr id_add_Ljava_lang_String_;
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomObjects']/method[@name='add' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("add", "(Ljava/lang/String;)Lcom/calberel/tracker/CustomObject;", "GetAdd_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.CustomObject Add (string p0)
+        {
+            if (id_add_Ljava_lang_String_ == IntPtr.Zero)
+                id_add_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;)Lcom/calberel/tracker/CustomObject;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.CustomObject __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
+
         static Delegate cb_add_Ljava_util_Map_;
 #pragma warning disable 0169
         static Delegate GetAdd_Ljava_util_Map_Handler ()
@@ -95,6 +113,24 @@ namespace Com.Calberel.Tracker
 #pragma warning restore 0169
 
         static IntPtr id_add_Ljava_util_Map_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomObjects']/method[@name='add' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+        [Register ("add", "(Ljava/util/Map;)Lcom/calberel/tracker/CustomObject;", "GetAdd_Ljava_util_Map_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.CustomObject Add (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p0)
+        {
+            if (id_add_Ljava_util_Map_ == IntPtr.Zero)
+                id_add_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/util/Map;)Lcom/calberel/tracker/CustomObject;");
+            IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
+            global::Com.Calberel.Tracker.CustomObject __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
 
     }
 }

@@ -157,6 +157,22 @@ namespace Com.Calberel.Tracker
 
 		static Delegate cb_setCategory1_I;
 		static IntPtr id_setCategory1_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructure']/method[@name='setCategory1' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCategory1", "(I)Lcom/calberel/tracker/CustomTreeStructure;", "GetSetCategory1_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure SetCategory1 (int p0)
+		{
+			if (id_setCategory1_I == IntPtr.Zero)
+				id_setCategory1_I = JNIEnv.GetMethodID (class_ref, "setCategory1", "(I)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory1_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetCategory1_IHandler ()
 		{
 			if (cb_setCategory1_I == null)
@@ -176,6 +192,22 @@ namespace Com.Calberel.Tracker
 
 		static Delegate cb_setCategory2_I;
 		static IntPtr id_setCategory2_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructure']/method[@name='setCategory2' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCategory2", "(I)Lcom/calberel/tracker/CustomTreeStructure;", "GetSetCategory2_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure SetCategory2 (int p0)
+		{
+			if (id_setCategory2_I == IntPtr.Zero)
+				id_setCategory2_I = JNIEnv.GetMethodID (class_ref, "setCategory2", "(I)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory2_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetCategory2_IHandler ()
 		{
 			if (cb_setCategory2_I == null)
@@ -194,6 +226,22 @@ namespace Com.Calberel.Tracker
 
 		static Delegate cb_setCategory3_I;
 		static IntPtr id_setCategory3_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructure']/method[@name='setCategory3' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCategory3", "(I)Lcom/calberel/tracker/CustomTreeStructure;", "GetSetCategory3_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure SetCategory3 (int p0)
+		{
+			if (id_setCategory3_I == IntPtr.Zero)
+				id_setCategory3_I = JNIEnv.GetMethodID (class_ref, "setCategory3", "(I)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory3_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetSetCategory3_IHandler ()
 		{
 			if (cb_setCategory3_I == null)

@@ -31,6 +31,22 @@ namespace Com.Calberel.Tracker
 
 		static Delegate cb_add_I;
 		static IntPtr id_add_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructures']/method[@name='add' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("add", "(I)Lcom/calberel/tracker/CustomTreeStructure;", "GetAdd_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure Add (int p0)
+		{
+			if (id_add_I == IntPtr.Zero)
+				id_add_I = JNIEnv.GetMethodID (class_ref, "add", "(I)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_add_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		/// <summary>
 		/// Each add overload has its own cached delegate, keyed by JNI signature: one, two or three
 		/// int arguments.
@@ -53,6 +69,23 @@ namespace Com.Calberel.Tracker
 		}
 		static Delegate cb_add_II;
 		static IntPtr id_add_II;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructures']/method[@name='add' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("add", "(II)Lcom/calberel/tracker/CustomTreeStructure;", "GetAdd_IIHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure Add (int p0, int p1)
+		{
+			if (id_add_II == IntPtr.Zero)
+				id_add_II = JNIEnv.GetMethodID (class_ref, "add", "(II)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_add_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetAdd_IIHandler ()
 		{
 			if (cb_add_II == null)
@@ -71,6 +104,24 @@ namespace Com.Calberel.Tracker
 		}
 		static Delegate cb_add_III;
 		static IntPtr id_add_III;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomTreeStructures']/method[@name='add' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+		[Register ("add", "(III)Lcom/calberel/tracker/CustomTreeStructure;", "GetAdd_IIIHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomTreeStructure Add (int p0, int p1, int p2)
+		{
+			if (id_add_III == IntPtr.Zero)
+				id_add_III = JNIEnv.GetMethodID (class_ref, "add", "(III)Lcom/calberel/tracker/CustomTreeStructure;");
+			global::Com.Calberel.Tracker.CustomTreeStructure __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_add_III, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate GetAdd_IIIHandler ()
 		{
 			if (cb_add_III == null)

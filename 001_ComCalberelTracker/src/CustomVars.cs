@@ -30,6 +30,26 @@ namespace Com.Calberel.Tracker
 
 		static Delegate cb_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_;
 		static IntPtr id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='CustomVars']/method[@name='add' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.calberel.tracker.CustomVar.CustomVarType']]"
+		[Register ("add", "(ILjava/lang/String;Lcom/calberel/tracker/CustomVar$CustomVarType;)Lcom/calberel/tracker/CustomVar;", "GetAdd_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.CustomVar Add (int p0, string p1, global::Com.Calberel.Tracker.CustomVar.CustomVarType p2)
+		{
+			if (id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_ == IntPtr.Zero)
+				id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/String;Lcom/calberel/tracker/CustomVar$CustomVarType;)Lcom/calberel/tracker/CustomVar;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			global::Com.Calberel.Tracker.CustomVar __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomVar> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+			return __ret;
+		}
 		static Delegate GetAdd_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_Handler ()
 		{
 			if (cb_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_ == null)

@@ -84,8 +84,40 @@ namespace Com.Calberel.Tracker {
 		static IntPtr id_sendTouch;
 		static Delegate cb_setAction_Lcom_calberel_tracker_Gesture_Action_;
 		static IntPtr id_setAction_Lcom_calberel_tracker_Gesture_Action_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Gesture']/method[@name='setAction' and count(parameter)=1 and parameter[1][@type='com.calberel.tracker.Gesture.Action']]"
+		[Register ("setAction", "(Lcom/calberel/tracker/Gesture$Action;)Lcom/calberel/tracker/Gesture;", "GetSetAction_Lcom_calberel_tracker_Gesture_Action_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Gesture SetAction (global::Com.Calberel.Tracker.Gesture.Action p0)
+		{
+			if (id_setAction_Lcom_calberel_tracker_Gesture_Action_ == IntPtr.Zero)
+				id_setAction_Lcom_calberel_tracker_Gesture_Action_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lcom/calberel/tracker/Gesture$Action;)Lcom/calberel/tracker/Gesture;");
+			global::Com.Calberel.Tracker.Gesture __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_Gesture_Action_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 		static Delegate cb_setLevel2_I;
 		static IntPtr id_setLevel2_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Gesture']/method[@name='setLevel2' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setLevel2", "(I)Lcom/calberel/tracker/Gesture;", "GetSetLevel2_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Gesture SetLevel2 (int p0)
+		{
+			if (id_setLevel2_I == IntPtr.Zero)
+				id_setLevel2_I = JNIEnv.GetMethodID (class_ref, "setLevel2", "(I)Lcom/calberel/tracker/Gesture;");
+			global::Com.Calberel.Tracker.Gesture __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 
 		/// <summary>
 		/// Named in the Register attribute on Level2. The runtime asks for it when a managed

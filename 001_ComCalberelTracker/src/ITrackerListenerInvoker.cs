@@ -102,6 +102,18 @@ namespace Com.Calberel.Tracker
 			__this.BuildDidEnd (p0, p1);
 		}
 
+		public unsafe void BuildDidEnd (TrackerListenerHitStatus p0, string p1)
+		{
+			if (id_buildDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_ == IntPtr.Zero)
+				id_buildDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "buildDidEnd", "(Lcom/calberel/tracker/TrackerListener$HitStatus;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_buildDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static Delegate GetDidCallPartner_Ljava_lang_String_Handler ()
 		{
 			if (cb_didCallPartner_Ljava_lang_String_ == null)
@@ -114,6 +126,17 @@ namespace Com.Calberel.Tracker
 			ITrackerListener __this = Java.Lang.Object.GetObject<ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.DidCallPartner (p0);
+		}
+
+		public unsafe void DidCallPartner (string p0)
+		{
+			if (id_didCallPartner_Ljava_lang_String_ == IntPtr.Zero)
+				id_didCallPartner_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "didCallPartner", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_didCallPartner_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate GetErrorDidOccur_Ljava_lang_String_Handler ()
@@ -130,6 +153,17 @@ namespace Com.Calberel.Tracker
 			__this.ErrorDidOccur (p0);
 		}
 
+		public unsafe void ErrorDidOccur (string p0)
+		{
+			if (id_errorDidOccur_Ljava_lang_String_ == IntPtr.Zero)
+				id_errorDidOccur_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "errorDidOccur", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_errorDidOccur_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 		static Delegate GetSaveDidEnd_Ljava_lang_String_Handler ()
 		{
 			if (cb_saveDidEnd_Ljava_lang_String_ == null)
@@ -142,6 +176,17 @@ namespace Com.Calberel.Tracker
 			ITrackerListener __this = Java.Lang.Object.GetObject<ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SaveDidEnd (p0);
+		}
+
+		public unsafe void SaveDidEnd (string p0)
+		{
+			if (id_saveDidEnd_Ljava_lang_String_ == IntPtr.Zero)
+				id_saveDidEnd_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "saveDidEnd", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_saveDidEnd_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate GetSendDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_Handler ()
@@ -159,6 +204,18 @@ namespace Com.Calberel.Tracker
 			__this.SendDidEnd (p0, p1);
 		}
 
+		public unsafe void SendDidEnd (TrackerListenerHitStatus p0, string p1)
+		{
+			if (id_sendDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_ == IntPtr.Zero)
+				id_sendDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendDidEnd", "(Lcom/calberel/tracker/TrackerListener$HitStatus;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_sendDidEnd_Lcom_calberel_tracker_TrackerListener_HitStatus_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static Delegate GetTrackerNeedsFirstLaunchApproval_Ljava_lang_String_Handler ()
 		{
 			if (cb_trackerNeedsFirstLaunchApproval_Ljava_lang_String_ == null)
@@ -173,6 +230,17 @@ namespace Com.Calberel.Tracker
 			__this.TrackerNeedsFirstLaunchApproval (p0);
 		}
 
+		public unsafe void TrackerNeedsFirstLaunchApproval (string p0)
+		{
+			if (id_trackerNeedsFirstLaunchApproval_Ljava_lang_String_ == IntPtr.Zero)
+				id_trackerNeedsFirstLaunchApproval_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "trackerNeedsFirstLaunchApproval", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_trackerNeedsFirstLaunchApproval_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 		static Delegate GetWarningDidOccur_Ljava_lang_String_Handler ()
 		{
 			if (cb_warningDidOccur_Ljava_lang_String_ == null)
@@ -185,6 +253,17 @@ namespace Com.Calberel.Tracker
 			ITrackerListener __this = Java.Lang.Object.GetObject<ITrackerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.WarningDidOccur (p0);
+		}
+
+		public unsafe void WarningDidOccur (string p0)
+		{
+			if (id_warningDidOccur_Ljava_lang_String_ == IntPtr.Zero)
+				id_warningDidOccur_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "warningDidOccur", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_warningDidOccur_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
 		}
 	}
 }

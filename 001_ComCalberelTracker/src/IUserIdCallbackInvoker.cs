@@ -74,5 +74,16 @@ namespace Com.Calberel.Tracker
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.ReceiveUserId (p0);
 		}
+
+		public unsafe void ReceiveUserId (string p0)
+		{
+			if (id_receiveUserId_Ljava_lang_String_ == IntPtr.Zero)
+				id_receiveUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "receiveUserId", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_receiveUserId_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 }

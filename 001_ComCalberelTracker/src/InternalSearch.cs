@@ -179,6 +179,24 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setKeyword_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='InternalSearch']/method[@name='setKeyword' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setKeyword", "(Ljava/lang/String;)Lcom/calberel/tracker/InternalSearch;", "GetSetKeyword_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.InternalSearch SetKeyword (string p0)
+		{
+			if (id_setKeyword_Ljava_lang_String_ == IntPtr.Zero)
+				id_setKeyword_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setKeyword", "(Ljava/lang/String;)Lcom/calberel/tracker/InternalSearch;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.InternalSearch __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setKeyword_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setResultPosition_I;
 #pragma warning disable 0169
 		static Delegate GetSetResultPosition_IHandler ()
@@ -201,6 +219,22 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setResultPosition_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='InternalSearch']/method[@name='setResultPosition' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setResultPosition", "(I)Lcom/calberel/tracker/InternalSearch;", "GetSetResultPosition_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.InternalSearch SetResultPosition (int p0)
+		{
+			if (id_setResultPosition_I == IntPtr.Zero)
+				id_setResultPosition_I = JNIEnv.GetMethodID (class_ref, "setResultPosition", "(I)Lcom/calberel/tracker/InternalSearch;");
+			global::Com.Calberel.Tracker.InternalSearch __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setResultScreenNumber_I;
 #pragma warning disable 0169
 		static Delegate GetSetResultScreenNumber_IHandler ()
@@ -221,5 +255,21 @@ namespace Com.Calberel.Tracker
 #pragma warning restore 0169
 
 		static IntPtr id_setResultScreenNumber_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='InternalSearch']/method[@name='setResultScreenNumber' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setResultScreenNumber", "(I)Lcom/calberel/tracker/InternalSearch;", "GetSetResultScreenNumber_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.InternalSearch SetResultScreenNumber (int p0)
+		{
+			if (id_setResultScreenNumber_I == IntPtr.Zero)
+				id_setResultScreenNumber_I = JNIEnv.GetMethodID (class_ref, "setResultScreenNumber", "(I)Lcom/calberel/tracker/InternalSearch;");
+			global::Com.Calberel.Tracker.InternalSearch __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultScreenNumber_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 	}
 }

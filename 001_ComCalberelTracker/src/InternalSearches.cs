@@ -61,6 +61,25 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_add_Ljava_lang_String_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='InternalSearches']/method[@name='add' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+		[Register ("add", "(Ljava/lang/String;I)Lcom/calberel/tracker/InternalSearch;", "GetAdd_Ljava_lang_String_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.InternalSearch Add (string p0, int p1)
+		{
+			if (id_add_Ljava_lang_String_I == IntPtr.Zero)
+				id_add_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;I)Lcom/calberel/tracker/InternalSearch;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.InternalSearch __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate cb_add_Ljava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetAdd_Ljava_lang_String_IIHandler ()
@@ -84,5 +103,25 @@ namespace Com.Calberel.Tracker
 #pragma warning restore 0169
 
 		static IntPtr id_add_Ljava_lang_String_II;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='InternalSearches']/method[@name='add' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+		[Register ("add", "(Ljava/lang/String;II)Lcom/calberel/tracker/InternalSearch;", "GetAdd_Ljava_lang_String_IIHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.InternalSearch Add (string p0, int p1, int p2)
+		{
+			if (id_add_Ljava_lang_String_II == IntPtr.Zero)
+				id_add_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;II)Lcom/calberel/tracker/InternalSearch;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.InternalSearch __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 	}
 }

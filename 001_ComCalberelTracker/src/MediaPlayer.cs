@@ -259,5 +259,21 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_setPlayerId_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='MediaPlayer']/method[@name='setPlayerId' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setPlayerId", "(I)Lcom/calberel/tracker/MediaPlayer;", "GetSetPlayerId_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.MediaPlayer SetPlayerId (int p0)
+		{
+			if (id_setPlayerId_I == IntPtr.Zero)
+				id_setPlayerId_I = JNIEnv.GetMethodID (class_ref, "setPlayerId", "(I)Lcom/calberel/tracker/MediaPlayer;");
+			global::Com.Calberel.Tracker.MediaPlayer __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.MediaPlayer> (JNIEnv.CallObjectMethod (Handle, id_setPlayerId_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 	}
 }

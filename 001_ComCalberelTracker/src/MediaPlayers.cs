@@ -91,6 +91,22 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_add_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='MediaPlayers']/method[@name='add' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("add", "(I)Lcom/calberel/tracker/MediaPlayer;", "GetAdd_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.MediaPlayer Add (int p0)
+		{
+			if (id_add_I == IntPtr.Zero)
+				id_add_I = JNIEnv.GetMethodID (class_ref, "add", "(I)Lcom/calberel/tracker/MediaPlayer;");
+			global::Com.Calberel.Tracker.MediaPlayer __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.MediaPlayer> (JNIEnv.CallObjectMethod (Handle, id_add_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate cb_remove_I;
 		static Delegate GetRemove_IHandler ()
 		{
@@ -110,6 +126,20 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_remove_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='MediaPlayers']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("remove", "(I)V", "GetRemove_IHandler")]
+		public virtual unsafe void Remove (int p0)
+		{
+			if (id_remove_I == IntPtr.Zero)
+				id_remove_I = JNIEnv.GetMethodID (class_ref, "remove", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_remove_I, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_removeAll;
 		static Delegate GetRemoveAllHandler ()

@@ -57,5 +57,21 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_add_Lorg_json_JSONObject_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='NuggAds']/method[@name='add' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("add", "(Lorg/json/JSONObject;)Lcom/calberel/tracker/NuggAd;", "GetAdd_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.NuggAd Add (global::Org.Json.JSONObject p0)
+		{
+			if (id_add_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_add_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "add", "(Lorg/json/JSONObject;)Lcom/calberel/tracker/NuggAd;");
+			global::Com.Calberel.Tracker.NuggAd __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.NuggAd> (JNIEnv.CallObjectMethod (Handle, id_add_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 	}
 }

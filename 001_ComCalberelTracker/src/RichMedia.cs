@@ -529,6 +529,19 @@ namespace Com.Calberel.Tracker
 			self.SendPlay (p0);
 		}
 
+		[Register("sendPlay", "(I)V", "GetSendPlay_IHandler")]
+		public virtual unsafe void SendPlay (int p0)
+		{
+			if (id_sendPlay_I == IntPtr.Zero)
+				id_sendPlay_I = JNIEnv.GetMethodID (class_ref, "sendPlay", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_sendPlay_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendPlay", "(I)V"), __args);
+		}
+
 		static Delegate GetSendStopHandler ()
 		{
 			if (cb_sendStop == null)

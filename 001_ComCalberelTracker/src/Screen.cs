@@ -425,6 +425,22 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setAction' and count(parameter)=1 and parameter[1][@type='com.calberel.tracker.AbstractScreen.Action']]"
+		[Register ("setAction", "(Lcom/calberel/tracker/AbstractScreen$Action;)Lcom/calberel/tracker/Screen;", "GetSetAction_Lcom_calberel_tracker_AbstractScreen_Action_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetAction (global::Com.Calberel.Tracker.AbstractScreen.Action p0)
+		{
+			if (id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_ == IntPtr.Zero)
+				id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lcom/calberel/tracker/AbstractScreen$Action;)Lcom/calberel/tracker/Screen;");
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setChapter1_Ljava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate GetSetChapter1_Ljava_lang_String_Handler ()
@@ -451,6 +467,24 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setChapter1_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setChapter1' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;", "GetSetChapter1_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetChapter1 (string p0)
+		{
+			if (id_setChapter1_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setChapter2_Ljava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate GetSetChapter2_Ljava_lang_String_Handler ()
@@ -473,6 +507,24 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setChapter2_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setChapter2' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;", "GetSetChapter2_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetChapter2 (string p0)
+		{
+			if (id_setChapter2_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 
 		static Delegate cb_setChapter3_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -497,6 +549,24 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setChapter3_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setChapter3' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;", "GetSetChapter3_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetChapter3 (string p0)
+		{
+			if (id_setChapter3_Ljava_lang_String_ == IntPtr.Zero)
+				id_setChapter3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setIsBasketScreen_Z;
 		#pragma warning disable 0169
 		static Delegate GetSetIsBasketScreen_ZHandler ()
@@ -520,6 +590,22 @@ namespace Com.Calberel.Tracker
 
 		static IntPtr id_setIsBasketScreen_Z;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setIsBasketScreen' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setIsBasketScreen", "(Z)Lcom/calberel/tracker/Screen;", "GetSetIsBasketScreen_ZHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetIsBasketScreen (bool p0)
+		{
+			if (id_setIsBasketScreen_Z == IntPtr.Zero)
+				id_setIsBasketScreen_Z = JNIEnv.GetMethodID (class_ref, "setIsBasketScreen", "(Z)Lcom/calberel/tracker/Screen;");
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setIsBasketScreen_Z, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
+
 		static Delegate cb_setLevel2_I;
 		#pragma warning disable 0169
 		static Delegate GetSetLevel2_IHandler ()
@@ -541,6 +627,22 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setLevel2_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setLevel2' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setLevel2", "(I)Lcom/calberel/tracker/Screen;", "GetSetLevel2_IHandler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetLevel2 (int p0)
+		{
+			if (id_setLevel2_I == IntPtr.Zero)
+				id_setLevel2_I = JNIEnv.GetMethodID (class_ref, "setLevel2", "(I)Lcom/calberel/tracker/Screen;");
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+			return __ret;
+		}
 
 		static Delegate cb_setName_Ljava_lang_String_;
 		#pragma warning disable 0169
@@ -565,5 +667,23 @@ namespace Com.Calberel.Tracker
 		#pragma warning restore 0169
 
 		static IntPtr id_setName_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Screen']/method[@name='setName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setName", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;", "GetSetName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.Screen SetName (string p0)
+		{
+			if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)Lcom/calberel/tracker/Screen;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.Screen __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Screen> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 	}
 }

@@ -44,6 +44,26 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_add_ILjava_lang_String_Ljava_util_Date_;
 #pragma warning disable 169
 		static IntPtr id_add_ILjava_lang_String_Ljava_util_Date_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreens']/method[@name='add' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Date']]"
+		[Register ("add", "(ILjava/lang/String;Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreens;", "GetAdd_ILjava_lang_String_Ljava_util_Date_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreens Add (int p0, string p1, global::Java.Util.Date p2)
+		{
+			if (id_add_ILjava_lang_String_Ljava_util_Date_ == IntPtr.Zero)
+				id_add_ILjava_lang_String_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/String;Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreens;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			global::Com.Calberel.Tracker.DynamicScreens __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+			return __ret;
+		}
 #pragma warning restore 169
 
 		/// <summary>
@@ -83,6 +103,29 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_;
 #pragma warning disable 169
 		static IntPtr id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreens']/method[@name='add' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Date'] and parameter[4][@type='java.lang.String']]"
+		[Register ("add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;", "GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreens Add (int p0, string p1, global::Java.Util.Date p2, string p3)
+		{
+			if (id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			global::Com.Calberel.Tracker.DynamicScreens __ret;
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+			return __ret;
+		}
 #pragma warning restore 169
 
 		static Delegate GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Handler ()
@@ -108,6 +151,32 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 169
 		static IntPtr id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreens']/method[@name='add' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Date'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String']]"
+		[Register ("add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;", "GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreens Add (int p0, string p1, global::Java.Util.Date p2, string p3, string p4)
+		{
+			if (id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			global::Com.Calberel.Tracker.DynamicScreens __ret;
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+			return __ret;
+		}
 #pragma warning restore 169
 
 		static Delegate GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -134,6 +203,35 @@ namespace Com.Calberel.Tracker {
 		static Delegate cb_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 169
 		static IntPtr id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='DynamicScreens']/method[@name='add' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Date'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String']]"
+		[Register ("add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;", "GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.DynamicScreens Add (int p0, string p1, global::Java.Util.Date p2, string p3, string p4, string p5)
+		{
+			if (id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			global::Com.Calberel.Tracker.DynamicScreens __ret;
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+			return __ret;
+		}
 #pragma warning restore 169
 
 		static Delegate GetAdd_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()

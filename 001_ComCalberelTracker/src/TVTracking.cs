@@ -199,6 +199,24 @@ namespace Com.Calberel.Tracker
 
         static IntPtr id_set_Ljava_lang_String_;
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='TVTracking']/method[@name='set' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("set", "(Ljava/lang/String;)Lcom/calberel/tracker/Tracker;", "GetSet_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.Tracker Set (string p0)
+        {
+            if (id_set_Ljava_lang_String_ == IntPtr.Zero)
+                id_set_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;)Lcom/calberel/tracker/Tracker;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.Tracker __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
+
         static Delegate cb_set_Ljava_lang_String_I;
 #pragma warning disable 0169
         static Delegate GetSet_Ljava_lang_String_IHandler ()
@@ -222,6 +240,25 @@ namespace Com.Calberel.Tracker
 #pragma warning restore 0169
 
         static IntPtr id_set_Ljava_lang_String_I;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='TVTracking']/method[@name='set' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+        [Register ("set", "(Ljava/lang/String;I)Lcom/calberel/tracker/Tracker;", "GetSet_Ljava_lang_String_IHandler")]
+        public virtual unsafe global::Com.Calberel.Tracker.Tracker Set (string p0, int p1)
+        {
+            if (id_set_Ljava_lang_String_I == IntPtr.Zero)
+                id_set_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;I)Lcom/calberel/tracker/Tracker;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.Tracker __ret;
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
 
         static Delegate cb_unset;
 #pragma warning disable 0169

@@ -47,11 +47,41 @@ protected override global::System.Type ThresholdType {
 
 /// <summary>
 /// Used by the runtime to wrap a Java Tracker reference it already holds. transfer says whether
-/// this wrapper now owns that reference or only borrows it. There is no public constructor, so
-/// callers obtain instances from the Java library.
+/// this wrapper now owns that reference or only borrows it. The public constructor below creates a
+/// new Java Tracker.
 /// </summary>
 protected Tracker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 {
+}
+
+static IntPtr id_ctor_Landroid_content_Context_;
+// Metadata.xml XPath constructor reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Tracker']/constructor[@name='Tracker' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+[Register (".ctor", "(Landroid/content/Context;)V", "")]
+public unsafe Tracker (global::Android.Content.Context p0)
+	: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+{
+	if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		return;
+
+	try {
+		JValue* __args = stackalloc JValue [1];
+		__args [0] = new JValue (p0);
+		if (((object) this).GetType () != typeof (Tracker)) {
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;)V", __args),
+					JniHandleOwnership.TransferLocalRef);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;)V", __args);
+			return;
+		}
+
+		if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+			id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+		SetHandle (
+				global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+				JniHandleOwnership.TransferLocalRef);
+		JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+	} finally {
+	}
 }
 
 		/// <summary>
