@@ -141,6 +141,24 @@ namespace Com.Calberel.Tracker
         static Delegate cb_set_Ljava_lang_String_;
         static IntPtr id_set_Ljava_lang_String_;
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Cart']/method[@name='set' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("set", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;", "GetSet_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.Cart Set (string p0)
+        {
+            if (id_set_Ljava_lang_String_ == IntPtr.Zero)
+                id_set_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.Cart __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
+
 #pragma warning disable 0169
         static Delegate GetSet_Ljava_lang_String_Handler()
         {
@@ -164,6 +182,24 @@ namespace Com.Calberel.Tracker
 #pragma warning restore 0169
         static Delegate cb_setCartId_Ljava_lang_String_;
         static IntPtr id_setCartId_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='Cart']/method[@name='setCartId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setCartId", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;", "GetSetCartId_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.Cart SetCartId (string p0)
+        {
+            if (id_setCartId_Ljava_lang_String_ == IntPtr.Zero)
+                id_setCartId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCartId", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.Cart __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_setCartId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
 
 #pragma warning disable 0169
         static Delegate GetSetCartId_Ljava_lang_String_Handler()

@@ -61,6 +61,22 @@ namespace Com.Calberel.Tracker
         /// JNI method ID for setAction taking a RichMedia.Action; zero until it is looked up.
         /// </summary>
         static IntPtr id_setAction_Lcom_calberel_tracker_RichMedia_Action_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setAction' and count(parameter)=1 and parameter[1][@type='com.calberel.tracker.RichMedia.Action']]"
+        [Register ("setAction", "(Lcom/calberel/tracker/RichMedia$Action;)Lcom/calberel/tracker/LiveAudio;", "GetSetAction_Lcom_calberel_tracker_RichMedia_Action_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetAction (global::Com.Calberel.Tracker.RichMedia.Action p0)
+        {
+            if (id_setAction_Lcom_calberel_tracker_RichMedia_Action_ == IntPtr.Zero)
+                id_setAction_Lcom_calberel_tracker_RichMedia_Action_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lcom/calberel/tracker/RichMedia$Action;)Lcom/calberel/tracker/LiveAudio;");
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_RichMedia_Action_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+            return __ret;
+        }
         /// <summary>
         /// Cached callback for Java calls into setAction; null until the handler getter first runs.
         /// </summary>
@@ -99,6 +115,22 @@ namespace Com.Calberel.Tracker
         /// Z is the JNI descriptor letter for boolean, so this entry is for setBuffering(boolean).
         /// </summary>
         static IntPtr id_setBuffering_Z;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setBuffering' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register ("setBuffering", "(Z)Lcom/calberel/tracker/LiveAudio;", "GetSetBuffering_ZHandler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetBuffering (bool p0)
+        {
+            if (id_setBuffering_Z == IntPtr.Zero)
+                id_setBuffering_Z = JNIEnv.GetMethodID (class_ref, "setBuffering", "(Z)Lcom/calberel/tracker/LiveAudio;");
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setBuffering_Z, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+            return __ret;
+        }
         static Delegate cb_setBuffering_Z;
 
         static Delegate GetSetBuffering_ZHandler()
@@ -125,6 +157,24 @@ namespace Com.Calberel.Tracker
         /// pattern.
         /// </summary>
         static IntPtr id_setChapter1_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setChapter1' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetSetChapter1_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetChapter1 (string p0)
+        {
+            if (id_setChapter1_Ljava_lang_String_ == IntPtr.Zero)
+                id_setChapter1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
         static Delegate cb_setChapter1_Ljava_lang_String_;
 
         static Delegate GetSetChapter1_Ljava_lang_String_Handler()
@@ -147,6 +197,24 @@ namespace Com.Calberel.Tracker
         }
 
         static IntPtr id_setChapter2_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setChapter2' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetSetChapter2_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetChapter2 (string p0)
+        {
+            if (id_setChapter2_Ljava_lang_String_ == IntPtr.Zero)
+                id_setChapter2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
         static Delegate cb_setChapter2_Ljava_lang_String_;
 
         static Delegate GetSetChapter2_Ljava_lang_String_Handler()
@@ -168,6 +236,24 @@ namespace Com.Calberel.Tracker
         }
 
         static IntPtr id_setChapter3_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setChapter3' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetSetChapter3_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetChapter3 (string p0)
+        {
+            if (id_setChapter3_Ljava_lang_String_ == IntPtr.Zero)
+                id_setChapter3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
         static Delegate cb_setChapter3_Ljava_lang_String_;
 
         static Delegate GetSetChapter3_Ljava_lang_String_Handler()
@@ -192,6 +278,22 @@ namespace Com.Calberel.Tracker
         /// Field pair for setEmbedded(boolean).
         /// </summary>
         static IntPtr id_setEmbedded_Z;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setEmbedded' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register ("setEmbedded", "(Z)Lcom/calberel/tracker/LiveAudio;", "GetSetEmbedded_ZHandler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetEmbedded (bool p0)
+        {
+            if (id_setEmbedded_Z == IntPtr.Zero)
+                id_setEmbedded_Z = JNIEnv.GetMethodID (class_ref, "setEmbedded", "(Z)Lcom/calberel/tracker/LiveAudio;");
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setEmbedded_Z, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+            return __ret;
+        }
         static Delegate cb_setEmbedded_Z;
 
         static Delegate GetSetEmbedded_ZHandler()
@@ -211,6 +313,22 @@ namespace Com.Calberel.Tracker
         }
 
         static IntPtr id_setLevel2_I;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setLevel2' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register ("setLevel2", "(I)Lcom/calberel/tracker/LiveAudio;", "GetSetLevel2_IHandler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetLevel2 (int p0)
+        {
+            if (id_setLevel2_I == IntPtr.Zero)
+                id_setLevel2_I = JNIEnv.GetMethodID (class_ref, "setLevel2", "(I)Lcom/calberel/tracker/LiveAudio;");
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+            return __ret;
+        }
         static Delegate cb_setLevel2_I;
 
         static Delegate GetSetLevel2_IHandler()
@@ -234,6 +352,24 @@ namespace Com.Calberel.Tracker
         /// Field pair for setName(String).
         /// </summary>
         static IntPtr id_setName_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setName", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetSetName_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetName (string p0)
+        {
+            if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+                id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
         static Delegate cb_setName_Ljava_lang_String_;
 
         static Delegate GetSetName_Ljava_lang_String_Handler()
@@ -258,6 +394,24 @@ namespace Com.Calberel.Tracker
         /// Field pair for setWebDomain(String).
         /// </summary>
         static IntPtr id_setWebDomain_Ljava_lang_String_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudio']/method[@name='setWebDomain' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("setWebDomain", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetSetWebDomain_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Calberel.Tracker.LiveAudio SetWebDomain (string p0)
+        {
+            if (id_setWebDomain_Ljava_lang_String_ == IntPtr.Zero)
+                id_setWebDomain_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWebDomain", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            global::Com.Calberel.Tracker.LiveAudio __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setWebDomain_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+            return __ret;
+        }
         static Delegate cb_setWebDomain_Ljava_lang_String_;
 
         static Delegate GetSetWebDomain_Ljava_lang_String_Handler()

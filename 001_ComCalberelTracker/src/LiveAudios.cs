@@ -61,6 +61,24 @@ namespace Com.Calberel.Tracker
 		/// many strings they pass.
 		/// </summary>
 		static IntPtr id_add_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudios']/method[@name='add' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("add", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetAdd_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.LiveAudio Add (string p0)
+		{
+			if (id_add_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			global::Com.Calberel.Tracker.LiveAudio __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+			return __ret;
+		}
 		static Delegate cb_add_Ljava_lang_String_;
 
 		static Delegate GetAdd_Ljava_lang_String_Handler()
@@ -84,6 +102,27 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_add_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudios']/method[@name='add' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("add", "(Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetAdd_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.LiveAudio Add (string p0, string p1)
+		{
+			if (id_add_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			global::Com.Calberel.Tracker.LiveAudio __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+			return __ret;
+		}
 		static Delegate cb_add_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate GetAdd_Ljava_lang_String_Ljava_lang_String_Handler()
@@ -107,6 +146,30 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudios']/method[@name='add' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("add", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetAdd_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.LiveAudio Add (string p0, string p1, string p2)
+		{
+			if (id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			global::Com.Calberel.Tracker.LiveAudio __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+			return __ret;
+		}
 		static Delegate cb_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate GetAdd_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler()
@@ -132,6 +195,33 @@ namespace Com.Calberel.Tracker
 		}
 
 		static IntPtr id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudios']/method[@name='add' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+		[Register ("add", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;", "GetAdd_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Calberel.Tracker.LiveAudio Add (string p0, string p1, string p2, string p3)
+		{
+			if (id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			global::Com.Calberel.Tracker.LiveAudio __ret;
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+			return __ret;
+		}
 		static Delegate cb_add_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate GetAdd_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler()
@@ -160,6 +250,22 @@ namespace Com.Calberel.Tracker
 		/// Field pair for remove(String), which returns nothing.
 		/// </summary>
 		static IntPtr id_remove_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calberel.tracker']/class[@name='LiveAudios']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("remove", "(Ljava/lang/String;)V", "GetRemove_Ljava_lang_String_Handler")]
+		public virtual unsafe void Remove (string p0)
+		{
+			if (id_remove_Ljava_lang_String_ == IntPtr.Zero)
+				id_remove_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_remove_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_remove_Ljava_lang_String_;
 
 		static Delegate GetRemove_Ljava_lang_String_Handler()
