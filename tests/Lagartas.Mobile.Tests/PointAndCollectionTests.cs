@@ -129,6 +129,26 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task FarmsComeNearestFirstAndFilterByOwner()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                await app.Tap("PontosPressedCommand");
+                await app.UntilPage<PointsPage>();
+                await app.TapGesture("AddPontoCommand");
+                await app.UntilPage<NewPointPage>();
+                await app.TapGesture("SelectFazendaCommand");
+                await app.UntilPage<FarmSelectionPage>();
+                var farms = (FarmSelectionViewModel)app.Page.BindingContext;
+                Assert.Equal(new[] { "Fazenda Santa Rita", "Fazenda Boa Vista" }, farms.Fazendas.Select(f => f.Nome));
+
+                await app.Type("Filter", "MARIA");
+                Assert.Equal("Fazenda Boa Vista", farms.Fazendas.Single().Nome);
+            }
+        }
+
+        [Fact]
         public async Task PointNeedsANameAndAFarm()
         {
             using (var app = new AppDriver())
