@@ -22,6 +22,7 @@ namespace Lagartas.Mobile.Tests
 
         public ApiServer Server { get; }
         public string DataFolder { get; }
+        public string SeedFile { get; } = Path.Combine(Path.GetDirectoryName(typeof(AppDriver).Assembly.Location), "seed.json");
         public string ApiUri { get; }
 
         public AppDriver()
@@ -31,7 +32,7 @@ namespace Lagartas.Mobile.Tests
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             ApiUri = $"http://127.0.0.1:{port}/";
-            Server = new ApiServer(ApiUri, Path.Combine(Path.GetDirectoryName(typeof(AppDriver).Assembly.Location), "seed.json"));
+            Server = new ApiServer(ApiUri, SeedFile);
             Server.Start();
             DataFolder = Path.Combine(Path.GetTempPath(), "lagartas-" + Guid.NewGuid().ToString("N"));
             AppHost.Init(DataFolder, ApiUri, -23.31, -51.16);

@@ -94,6 +94,33 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task RejectedTokenIsRenewedWithTheStoredCredentials()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                var data = new DataService(DependencyService.Get<ISQLite>());
+                var token = data.GetUsuario().Token;
+
+                // The server restarts and forgets its tokens: the next sync is refused, and the
+                // app logs in again with the stored e-mail and password.
+                app.Server.Dispose();
+                using (var restarted = new Server.ApiServer(app.ApiUri, app.SeedFile))
+                {
+                    restarted.Start();
+                    Settings.LastSync = string.Empty;
+                    await app.Tap("SincronizarCommand");
+                    await app.Until(() => data.GetUsuario().Token != token && AppHost.CurrentPage is MenuPage, "a new token");
+                    Assert.Equal(string.Empty, Settings.LastSync);
+
+                    await app.Tap("SincronizarCommand");
+                    await app.Until(() => Settings.LastSync != string.Empty, "the sync with the new token");
+                    Assert.True(Settings.IsLogged);
+                }
+            }
+        }
+
+        [Fact]
         public async Task MenuSyncsModallyAndTheSideMenuSetsTheMapAndSignsOut()
         {
             using (var app = new AppDriver())
