@@ -45,7 +45,8 @@ namespace Lagartas.Mobile.Tests
 
         public Task<App> Start() => AppHost.Start();
 
-        public Task<T> Ui<T>(Func<T> function) => AppHost.Main.Run(function);
+        /// <summary>Runs on the main thread, as the platform runs a tap.</summary>
+        public Task<T> Ui<T>(Func<T> function) => AppHost.Main.IsCurrent ? Task.FromResult(function()) : AppHost.Main.Run(function);
 
         public Page Page => Ui(() => AppHost.CurrentPage).Result;
 

@@ -54,6 +54,26 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task PinOfAnOldCollectionIsGrey()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                var ponto = await PointAndCollectionTests.NewPoint(app, "Armadilha Velha");
+                await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, System.DateTime.Today.AddDays(-10));
+                var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
+                await app.Tap("SincronizarCommand");
+                await app.Until(() => HostTracker.Calls.Count(c => c == "Download AutoSync") == syncs + 1 && AppHost.CurrentPage is MenuPage, "the sync");
+
+                await app.Tap("MonitoramentoPressedCommand");
+                await app.UntilPage<MonitoringPage>();
+                var map = app.Find<CustomMap>(m => true);
+                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                Assert.Equal(PinStyle.CINZA, map.CustomPins[0].Style);
+            }
+        }
+
+        [Fact]
         public async Task MonthlyReportOfAStateShowsItsAverages()
         {
             using (var app = new AppDriver())

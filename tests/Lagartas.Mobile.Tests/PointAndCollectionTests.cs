@@ -40,12 +40,17 @@ namespace Lagartas.Mobile.Tests
         }
 
         /// <summary>Counts moths per pest on a point and saves the collection.</summary>
-        public static async Task NewCollection(AppDriver app, PontoView ponto, int helicoverpa, int heliothis)
+        public static async Task NewCollection(AppDriver app, PontoView ponto, int helicoverpa, int heliothis, System.DateTime? date = null)
         {
             await app.TapRow(app.Find<BindableListView>(l => true), ponto);
             await app.UntilPage<PointInfoPage>();
             await app.Tap("INICIAR COLETA");
             await app.UntilPage<NewCollectPage>();
+            if (date != null)
+            {
+                var picker = app.Find<NoBordsDatePicker>(d => true);
+                await app.Ui(() => picker.Date = date.Value);
+            }
             await app.TapGesture("FindCultureCommand");
             await app.UntilPage<CultureSelectionPage>();
             var cultures = app.Find<BindableListView>(l => true);
@@ -229,6 +234,12 @@ namespace Lagartas.Mobile.Tests
                 await app.Ui(() => { history.DeleteCommand.Execute(history.ColetasGrouped.SelectMany(g => g).First(c => c.ColetaId == item.ColetaId)); return true; });
                 await app.Until(() => history.ColetasGrouped.Count == 1, "the deletion");
                 Assert.True(Db.ColetaRepository.GetAllDeleted().Any());
+
+                // The next sync sends the deletion, and the server's answer settles it.
+                await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
+                await Sync(app);
+                Assert.Empty(Db.ColetaRepository.GetAllDeleted());
+                Assert.True(Db.ColetaRepository.GetById(item.ColetaId).IsDeleted);
             }
         }
     }

@@ -138,6 +138,12 @@ namespace Lagartas.Mobile.Tests
                 await app.Ui(() => AppHost.Descendants(master).OfType<Switch>().First().IsToggled = true);
                 Assert.True(Settings.ShowMapOnStartup);
 
+                // Started again, the menu opens the map at once.
+                await app.Start();
+                await app.UntilPage<MonitoringPage>();
+                root = (RootPage)Application.Current.MainPage;
+                master = root.Master;
+
                 await app.Ui(() =>
                 {
                     var sair = AppHost.Descendants(master).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any(t => t.Command == ((ViewModels.RootViewModel)root.BindingContext).SairTappedCommand));
