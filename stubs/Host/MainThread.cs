@@ -27,6 +27,9 @@ namespace Lagartas.Host
 
         public bool IsCurrent => Thread.CurrentThread == _thread;
 
+        /// <summary>Whether nothing waits to run.</summary>
+        public bool IsIdle => _queue.Count == 0;
+
         private void Loop()
         {
             SetSynchronizationContext(this);

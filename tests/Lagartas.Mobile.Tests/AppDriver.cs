@@ -132,6 +132,9 @@ namespace Lagartas.Mobile.Tests
         public void Dispose()
         {
             Server.Dispose();
+            // Lets what the app still has running finish before the next test starts an app.
+            for (int quiet = 0, i = 0; quiet < 5 && i < 100; i++, System.Threading.Thread.Sleep(100))
+                quiet = AppHost.Main.IsIdle ? quiet + 1 : 0;
             Directory.Delete(DataFolder, true);
             Assert.Empty(AppHost.Main.Errors);
         }
