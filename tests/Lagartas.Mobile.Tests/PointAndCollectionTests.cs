@@ -193,6 +193,43 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task CollectionNeedsCropAndStageAndRainWhenEnabled()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                var ponto = await NewPoint(app, "Armadilha Norte");
+                await app.TapRow(app.Find<BindableListView>(l => true), ponto);
+                await app.UntilPage<PointInfoPage>();
+                await app.Tap("INICIAR COLETA");
+                await app.UntilPage<NewCollectPage>();
+
+                await app.TapGesture("FindLeafStageCommand");
+                await app.Tap("APONTAR PRAGAS");
+                await app.Until(() => AppHost.Alerts.Count == 2, "two alerts");
+                Assert.StartsWith("Cultura não selecionada", AppHost.Alerts[0]);
+                Assert.StartsWith("Campos obrigatórios não preenchidos", AppHost.Alerts[1]);
+
+                await app.TapGesture("FindCultureCommand");
+                await app.UntilPage<CultureSelectionPage>();
+                var cultures = app.Find<BindableListView>(l => true);
+                await app.TapRow(cultures, cultures.ItemsSource.Cast<object>().First());
+                await app.UntilPage<NewCollectPage>();
+                await app.TapGesture("FindLeafStageCommand");
+                await app.UntilPage<LeafStageSelectionPage>();
+                var stages = app.Find<BindableListView>(l => true);
+                await app.TapRow(stages, stages.ItemsSource.Cast<object>().First());
+                await app.UntilPage<NewCollectPage>();
+                var rain = app.Find<CustomSwitch>(c => true);
+                await app.Ui(() => rain.IsToggled = true);
+                await app.Tap("APONTAR PRAGAS");
+                await app.Until(() => AppHost.Alerts.Count == 3, "the rain alert");
+                Assert.EndsWith("Chuva acumulada não pode ser zero", AppHost.Alerts[2]);
+                Assert.IsType<NewCollectPage>(app.Page);
+            }
+        }
+
+        [Fact]
         public async Task HistoryListsDeletesAndReopensCollections()
         {
             using (var app = new AppDriver())
