@@ -39,18 +39,18 @@ namespace Lagartas.Mobile.Tests
             return ((PointsViewModel)app.Page.BindingContext).Pontos.First(p => p.PontoNome == nome);
         }
 
-        /// <summary>Counts moths per pest on a point and saves the collection.</summary>
-        public static async Task NewCollection(AppDriver app, PontoView ponto, int helicoverpa, int heliothis, System.DateTime? date = null)
+        /// <summary>Opens a new collection of the point tapped in the list.</summary>
+        private static async Task StartCollection(AppDriver app, PontoView ponto)
         {
             await app.TapRow(app.Find<BindableListView>(l => true), ponto);
             await app.UntilPage<PointInfoPage>();
             await app.Tap("INICIAR COLETA");
             await app.UntilPage<NewCollectPage>();
-            if (date != null)
-            {
-                var picker = app.Find<NoBordsDatePicker>(d => true);
-                await app.Ui(() => picker.Date = date.Value);
-            }
+        }
+
+        /// <summary>Picks the first crop and its first leaf stage on NewCollectPage.</summary>
+        private static async Task ChooseCropAndStage(AppDriver app)
+        {
             await app.TapGesture("FindCultureCommand");
             await app.UntilPage<CultureSelectionPage>();
             var cultures = app.Find<BindableListView>(l => true);
@@ -61,6 +61,18 @@ namespace Lagartas.Mobile.Tests
             var stages = app.Find<BindableListView>(l => true);
             await app.TapRow(stages, stages.ItemsSource.Cast<object>().First());
             await app.UntilPage<NewCollectPage>();
+        }
+
+        /// <summary>Counts moths per pest on a point and saves the collection.</summary>
+        public static async Task NewCollection(AppDriver app, PontoView ponto, int helicoverpa, int heliothis, System.DateTime? date = null)
+        {
+            await StartCollection(app, ponto);
+            if (date != null)
+            {
+                var picker = app.Find<NoBordsDatePicker>(d => true);
+                await app.Ui(() => picker.Date = date.Value);
+            }
+            await ChooseCropAndStage(app);
             await app.Tap("APONTAR PRAGAS");
             await app.UntilPage<BugsCollectPage>();
             for (var i = 0; i < helicoverpa; i++)
@@ -198,11 +210,7 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await app.LogIn();
-                var ponto = await NewPoint(app, "Armadilha Norte");
-                await app.TapRow(app.Find<BindableListView>(l => true), ponto);
-                await app.UntilPage<PointInfoPage>();
-                await app.Tap("INICIAR COLETA");
-                await app.UntilPage<NewCollectPage>();
+                await StartCollection(app, await NewPoint(app, "Armadilha Norte"));
 
                 await app.TapGesture("FindLeafStageCommand");
                 await app.Tap("APONTAR PRAGAS");
@@ -210,16 +218,7 @@ namespace Lagartas.Mobile.Tests
                 Assert.StartsWith("Cultura não selecionada", AppHost.Alerts[0]);
                 Assert.StartsWith("Campos obrigatórios não preenchidos", AppHost.Alerts[1]);
 
-                await app.TapGesture("FindCultureCommand");
-                await app.UntilPage<CultureSelectionPage>();
-                var cultures = app.Find<BindableListView>(l => true);
-                await app.TapRow(cultures, cultures.ItemsSource.Cast<object>().First());
-                await app.UntilPage<NewCollectPage>();
-                await app.TapGesture("FindLeafStageCommand");
-                await app.UntilPage<LeafStageSelectionPage>();
-                var stages = app.Find<BindableListView>(l => true);
-                await app.TapRow(stages, stages.ItemsSource.Cast<object>().First());
-                await app.UntilPage<NewCollectPage>();
+                await ChooseCropAndStage(app);
                 var rain = app.Find<CustomSwitch>(c => true);
                 await app.Ui(() => rain.IsToggled = true);
                 await app.Tap("APONTAR PRAGAS");
