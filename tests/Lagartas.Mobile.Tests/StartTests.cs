@@ -144,12 +144,18 @@ namespace Lagartas.Mobile.Tests
                 root = (RootPage)Application.Current.MainPage;
                 master = root.Master;
 
-                await app.Ui(() =>
+                // Home brings the menu back from the page shown.
+                Task TapMenu(Command command) => app.Ui(() =>
                 {
-                    var sair = AppHost.Descendants(master).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any(t => t.Command == ((ViewModels.RootViewModel)root.BindingContext).SairTappedCommand));
-                    ((TapGestureRecognizer)sair.GestureRecognizers[0]).SendTapped(sair);
+                    var view = AppHost.Descendants(master).OfType<View>().First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any(t => t.Command == command));
+                    ((TapGestureRecognizer)view.GestureRecognizers[0]).SendTapped(view);
                     return true;
                 });
+                var menu = (ViewModels.RootViewModel)root.BindingContext;
+                await TapMenu(menu.HomeTappedCommand);
+                await app.UntilPage<MenuPage>();
+
+                await TapMenu(menu.SairTappedCommand);
                 await app.UntilPage<LoginPage>();
                 Assert.False(Settings.IsLogged);
                 Assert.Null(new DataService(DependencyService.Get<ISQLite>()).GetUsuario());
