@@ -96,6 +96,34 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task NightlyReportOfAMunicipality()
+        {
+            using (var app = new AppDriver())
+            {
+                await WithCollection(app);
+                await app.Tap("RelatoriosPressedCommand");
+                await app.UntilPage<ReportsPage>();
+                var list = app.Find<ListView>(l => true);
+                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média Noturna"));
+                await app.UntilPage<FilterPage>();
+                foreach (var (row, choice) in new[] { ("Estado", "Paraná"), ("Regional", "Regional Norte"), ("Regiao", "Norte Central"), ("Municipio", "Londrina") })
+                {
+                    if (row != "Estado")
+                        await app.TapGesture(row + "ButtonPressedCommand");
+                    var picker = app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains(choice));
+                    await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf(choice));
+                }
+                await app.Tap("GERAR GRÁFICOS");
+                await app.UntilPage<NightAveragePage>();
+
+                var viewModel = (NigthAverageViewModel)app.Page.BindingContext;
+                Assert.Equal("Paraná/Regional Norte/Norte Central/Londrina", viewModel.PathText);
+                Assert.Equal(new[] { 6d }, viewModel.DataPoints.Select(p => p.YValue));
+                Assert.Contains("ReportNoturna Paraná/Regional Norte/Norte Central/Londrina", HostTracker.Calls);
+            }
+        }
+
+        [Fact]
         public async Task NightlyReportOfChosenPoints()
         {
             using (var app = new AppDriver())
