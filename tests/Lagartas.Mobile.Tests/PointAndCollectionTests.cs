@@ -17,13 +17,19 @@ namespace Lagartas.Mobile.Tests
         private static UnitOfWork Db => new UnitOfWork(DependencyService.Get<ISQLite>());
 
         /// <summary>Creates a point from the menu's Pontos and returns to the list.</summary>
-        public static async Task<PontoView> NewPoint(AppDriver app, string nome)
+        /// <summary>Opens NewPointPage from the menu's Pontos.</summary>
+        private static async Task OpenNewPoint(AppDriver app)
         {
             await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
             await app.Tap("PontosPressedCommand");
             await app.UntilPage<PointsPage>();
             await app.TapGesture("AddPontoCommand");
             await app.UntilPage<NewPointPage>();
+        }
+
+        public static async Task<PontoView> NewPoint(AppDriver app, string nome)
+        {
+            await OpenNewPoint(app);
             await app.Type("Nome", nome);
             await app.TapGesture("SelectFazendaCommand");
             await app.UntilPage<FarmSelectionPage>();
@@ -151,10 +157,7 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await app.LogIn();
-                await app.Tap("PontosPressedCommand");
-                await app.UntilPage<PointsPage>();
-                await app.TapGesture("AddPontoCommand");
-                await app.UntilPage<NewPointPage>();
+                await OpenNewPoint(app);
                 await app.TapGesture("SelectFazendaCommand");
                 await app.UntilPage<FarmSelectionPage>();
                 var farms = (FarmSelectionViewModel)app.Page.BindingContext;
@@ -171,10 +174,7 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await app.LogIn();
-                await app.Tap("PontosPressedCommand");
-                await app.UntilPage<PointsPage>();
-                await app.TapGesture("AddPontoCommand");
-                await app.UntilPage<NewPointPage>();
+                await OpenNewPoint(app);
                 await app.Type("Nome", "Sem fazenda");
                 await app.Tap("DoneCommand");
                 await app.Until(() => AppHost.Alerts.Count == 1, "the alert");
