@@ -134,6 +134,8 @@ namespace Lagartas.Mobile.Tests
                 var master = root.Master;
                 await app.Ui(() => { ((IButtonController)AppHost.Descendants(master).OfType<Button>().First(b => b.Text == "Satélite")).SendClicked(); return true; });
                 Assert.Equal(Xamarin.Forms.Maps.MapType.Satellite, Settings.MapType);
+                Assert.Equal(Resources.Colors.MainGreenColor, ((ViewModels.RootViewModel)root.BindingContext).SateliteBackgroudColor);
+                Assert.Equal(Color.Transparent, ((ViewModels.RootViewModel)root.BindingContext).MapaBackgroudColor);
 
                 await app.Ui(() => AppHost.Descendants(master).OfType<Switch>().First().IsToggled = true);
                 Assert.True(Settings.ShowMapOnStartup);

@@ -24,7 +24,6 @@ namespace Lagartas.Mobile.ViewModels
             var user = new DataService(DependencyService.Get<ISQLite>()).GetUsuario();
             UserName = user?.UserName;
             LastSync = Settings.LastSync;
-            ShowMapTypeSelected(Settings.MapType);
 
             MessagingCenter.Subscribe<UpdateLastSyncMessage>(this, UpdateLastSyncMessage.UpdateLastSync, sender => LastSync = Settings.LastSync);
         }
@@ -65,15 +64,20 @@ namespace Lagartas.Mobile.ViewModels
             }
         }
 
-        private Color mapaBackgroudColor, sateliteBackgroudColor, hibridoBackgroudColor;
-        private Color mapaTextColor, sateliteTextColor, hibridoTextColor;
+        /// <summary>
+        /// The button of the map type in use is filled; the others show only their border.
+        /// </summary>
+        public Color MapaBackgroudColor => MapTypeColor(MapType.Street);
+        public Color SateliteBackgroudColor => MapTypeColor(MapType.Satellite);
+        public Color HibridoBackgroudColor => MapTypeColor(MapType.Hybrid);
+        public Color MapaTextColor => Colors.LightTextColor;
+        public Color SateliteTextColor => Colors.LightTextColor;
+        public Color HibridoTextColor => Colors.LightTextColor;
 
-        public Color MapaBackgroudColor { get { return mapaBackgroudColor; } set { mapaBackgroudColor = value; OnPropertyChanged("MapaBackgroudColor"); } }
-        public Color SateliteBackgroudColor { get { return sateliteBackgroudColor; } set { sateliteBackgroudColor = value; OnPropertyChanged("SateliteBackgroudColor"); } }
-        public Color HibridoBackgroudColor { get { return hibridoBackgroudColor; } set { hibridoBackgroudColor = value; OnPropertyChanged("HibridoBackgroudColor"); } }
-        public Color MapaTextColor { get { return mapaTextColor; } set { mapaTextColor = value; OnPropertyChanged("MapaTextColor"); } }
-        public Color SateliteTextColor { get { return sateliteTextColor; } set { sateliteTextColor = value; OnPropertyChanged("SateliteTextColor"); } }
-        public Color HibridoTextColor { get { return hibridoTextColor; } set { hibridoTextColor = value; OnPropertyChanged("HibridoTextColor"); } }
+        private static Color MapTypeColor(MapType mapType)
+        {
+            return Settings.MapType == mapType ? Colors.MainGreenColor : Color.Transparent;
+        }
 
         #endregion
 
@@ -96,19 +100,10 @@ namespace Lagartas.Mobile.ViewModels
         private void SetMapType(MapType mapType)
         {
             Settings.MapType = mapType;
-            ShowMapTypeSelected(mapType);
+            OnPropertyChanged("MapaBackgroudColor");
+            OnPropertyChanged("SateliteBackgroudColor");
+            OnPropertyChanged("HibridoBackgroudColor");
             MessagingCenter.Send(new UpdateMapSettingsMessage(), UpdateMapSettingsMessage.UpdateMapSettings);
-        }
-
-        /// <summary>
-        /// The button of the map type in use is filled; the others show only their border.
-        /// </summary>
-        private void ShowMapTypeSelected(MapType mapType)
-        {
-            MapaBackgroudColor = mapType == MapType.Street ? Colors.MainGreenColor : Color.Transparent;
-            SateliteBackgroudColor = mapType == MapType.Satellite ? Colors.MainGreenColor : Color.Transparent;
-            HibridoBackgroudColor = mapType == MapType.Hybrid ? Colors.MainGreenColor : Color.Transparent;
-            MapaTextColor = SateliteTextColor = HibridoTextColor = Colors.LightTextColor;
         }
     }
 }
