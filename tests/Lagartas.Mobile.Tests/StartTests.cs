@@ -36,9 +36,11 @@ namespace Lagartas.Mobile.Tests
                 Assert.Equal(new[] { "Fazenda Boa Vista", "Fazenda Santa Rita" }, new Repositories.UnitOfWork(DependencyService.Get<ISQLite>()).FazendaRepository.Find(f => f.CanAccess).Select(f => f.Nome).OrderBy(n => n));
                 Assert.Contains($"Login {AppDriver.Coletor} 2", HostTracker.Calls);
 
-                // Started again while signed in, the app opens the menu at once.
+                // Started again while signed in, the app records the login and opens the menu at once.
+                HostTracker.Calls.Clear();
                 await app.Start();
                 Assert.IsType<RootPage>(Application.Current.MainPage);
+                Assert.Contains($"Login {AppDriver.Coletor} 2", HostTracker.Calls);
             }
         }
 
