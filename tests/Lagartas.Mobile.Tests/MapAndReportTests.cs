@@ -111,6 +111,8 @@ namespace Lagartas.Mobile.Tests
                     if (row != "Estado")
                         await app.TapGesture(row + "ButtonPressedCommand");
                     var picker = app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains(choice));
+                    if (row == "Municipio")
+                        Assert.Equal(new[] { choice }, picker.Items);
                     await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf(choice));
                 }
                 await app.Tap("GERAR GRÁFICOS");

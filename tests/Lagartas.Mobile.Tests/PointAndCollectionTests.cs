@@ -178,6 +178,19 @@ namespace Lagartas.Mobile.Tests
                 await app.Type("Nome", "Sem fazenda");
                 await app.Tap("DoneCommand");
                 await app.Until(() => AppHost.Alerts.Count == 1, "the alert");
+
+                // A name typed and erased counts as none.
+                await app.TapGesture("SelectFazendaCommand");
+                await app.UntilPage<FarmSelectionPage>();
+                var farms = app.Find<BindableListView>(l => true);
+                await app.TapRow(farms, farms.ItemsSource.Cast<Fazenda>().First());
+                await app.UntilPage<NewPointPage>();
+                await app.TapGesture("LocalizaionCommand");
+                await app.Until(() => ((NewPointViewModel)AppHost.CurrentPage.BindingContext).Position.Latitude != 0, "the GPS position");
+                await app.Type("Nome", "");
+                await app.Tap("DoneCommand");
+                await app.Until(() => AppHost.Alerts.Count == 2, "the second alert");
+                Assert.All(AppHost.Alerts, a => Assert.Contains("Campos obrigatórios não preenchidos", a));
                 Assert.IsType<NewPointPage>(app.Page);
                 Assert.Empty(Db.PontoRepository.GetAll());
             }

@@ -148,6 +148,15 @@ namespace Lagartas.Mobile.Tests
                 root = (RootPage)Application.Current.MainPage;
                 master = root.Master;
 
+                // The map's menu item opens the side menu.
+                await app.Ui(() =>
+                {
+                    var map = AppHost.CurrentPage;
+                    ((IMenuItemController)map.ToolbarItems.First(t => t.Command == ((ViewModels.MonitoringViewModel)map.BindingContext).MenuClickedCommand)).Activate();
+                    return true;
+                });
+                Assert.True(root.IsPresented);
+
                 // Home brings the menu back from the page shown.
                 Task TapMenu(Command command) => app.Ui(() =>
                 {

@@ -76,12 +76,12 @@ namespace Lagartas.Mobile.Services
         {
             var fazendas = _unitOfWork.FazendaRepository.Find(e => e.RegiaoId == idRegiao);
             // Inner join on a nullable municipality id: farms without one are dropped, and a
-            // municipality appears once per farm that points at it, so duplicates are possible.
+            // municipality that several farms point at is listed once.
             var municipios = fazendas.Join(
                                 _unitOfWork.MunicipioRepository.GetAll(),
                                 fazenda => fazenda.MunicipioId,
                                 municipio => (long?)municipio.Id,
-                                (fazenda, municipio) => municipio).ToList();
+                                (fazenda, municipio) => municipio).GroupBy(m => m.Id).Select(g => g.First()).ToList();
             return municipios;
         }
 

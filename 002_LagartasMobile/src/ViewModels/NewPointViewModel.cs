@@ -245,9 +245,8 @@ namespace Lagartas.Mobile.ViewModels
 			IsBusy = true;
 
 			// A latitude or longitude of exactly 0 counts as unset, so points on the equator or
-			// prime meridian cannot be saved. An empty name still passes because only null is
-			// rejected.
-			if(Fazenda != null && Position.Latitude != 0.0 && Position.Longitude != 0.0 && Nome != null)
+			// prime meridian cannot be saved. A missing or empty name is rejected.
+			if(Fazenda != null && Position.Latitude != 0.0 && Position.Longitude != 0.0 && !string.IsNullOrEmpty(Nome))
 			{
 				if (Ponto == null)
 				{
