@@ -131,11 +131,20 @@ namespace Lagartas.Host
             }
         }
 
+        /// <summary>Whether an element is shown: it and each of its parents below the page are visible.</summary>
+        private static bool Shown(Element element, Page page)
+        {
+            for (; element != null && element != page; element = element.Parent)
+                if (element is VisualElement visual && !visual.IsVisible)
+                    return false;
+            return true;
+        }
+
         /// <summary>The texts that a page shows: its title and its labels, buttons and entries.</summary>
         public static IEnumerable<string> Texts(Page page)
         {
             yield return "[" + page.Title + "]";
-            foreach (var element in Descendants(page).OfType<VisualElement>().Where(v => v.IsVisible))
+            foreach (var element in Descendants(page).OfType<VisualElement>().Where(v => Shown(v, page)))
             {
                 if (element is Label label && !string.IsNullOrEmpty(label.Text))
                     yield return label.Text;

@@ -1,4 +1,4 @@
-// Replacement of the app's web API server (see shared/API.md), which cannot be had here: answers
+// Replacement of the app's web API server (see the README), which cannot be had here: answers
 // every call the app makes, from data kept in memory and seeded from seed.json at start.
 using System;
 using System.Collections.Generic;
@@ -90,10 +90,18 @@ namespace Lagartas.Server
                 answer = e.Message;
             }
             var body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer));
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
-            context.Response.OutputStream.Write(body, 0, body.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "application/json";
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                // The client has gone: its answer is dropped, and the server goes on.
+                context.Response.Abort();
+            }
         }
 
         private int Route(HttpListenerRequest request, out object answer)
@@ -272,7 +280,7 @@ namespace Lagartas.Server
 
         /// <summary>
         /// Per pest, the mean of the points' nightly values on each collection date, or in each
-        /// month (dated on its first day).
+        /// month (dated on its first day), newest first.
         /// </summary>
         private List<PontoMediaVM> Medias(List<long> pontos, bool mensal)
         {
@@ -285,7 +293,7 @@ namespace Lagartas.Server
                     DataReferencia = new DateTimeOffset(g.Key.Data),
                     ValorMedia = g.Average(n => n.Valor)
                 })
-                .OrderBy(m => m.DataReferencia).ToList();
+                .OrderByDescending(m => m.DataReferencia).ToList();
         }
 
         /// <summary>Each point with its latest collection date and each pest's latest nightly value.</summary>

@@ -54,13 +54,19 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
-        public async Task PinOfAnOldCollectionIsGrey()
+        public async Task PinOfAnOldCollectionIsGreyAndItsDetailsShowTheLatestMonth()
         {
             using (var app = new AppDriver())
             {
                 await app.LogIn();
                 var ponto = await PointAndCollectionTests.NewPoint(app, "Armadilha Velha");
-                await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, System.DateTime.Today.AddDays(-10));
+                var today = System.DateTime.Today;
+                var older = new System.DateTime(today.Year, today.Month, 1).AddMonths(-2);
+                await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, older);
+                await app.Tap("PontosPressedCommand");
+                await app.UntilPage<PointsPage>();
+                ponto = ((PointsViewModel)app.Page.BindingContext).Pontos.Single();
+                await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, today.AddDays(-10));
                 var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
                 await app.Tap("SincronizarCommand");
                 await app.Until(() => HostTracker.Calls.Count(c => c == "Download AutoSync") == syncs + 1 && AppHost.CurrentPage is MenuPage, "the sync");
@@ -70,6 +76,10 @@ namespace Lagartas.Mobile.Tests
                 var map = app.Find<CustomMap>(m => true);
                 await app.Until(() => map.CustomPins?.Count == 1, "the pins");
                 Assert.Equal(PinStyle.CINZA, map.CustomPins[0].Style);
+
+                await app.Ui(() => { map.OnPinInfoClicked(long.Parse(map.CustomPins[0].Id)); return true; });
+                await app.UntilPage<PointDetailsPage>();
+                Assert.Equal(6.0 / (today.AddDays(-10) - older).Days, ((PointDetailsViewModel)app.Page.BindingContext).MonthlyAverage, 6);
             }
         }
 
