@@ -10,7 +10,8 @@ using Java.Lang;
 namespace Com.Calberel.Tracker {
 	/// <summary>
 	/// The Java class already exists in the native library, so no Java callable wrapper is produced
-	/// for this type. Instances only ever wrap Java objects that the library created.
+	/// for this type. Instances wrap Java objects that the library created, or a new Java Tracker
+	/// made by the public constructor.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/calberel/tracker/Tracker", DoNotGenerateAcw=true)]
 	public class Tracker : global::Java.Lang.Object {
@@ -52,6 +53,21 @@ protected override global::System.Type ThresholdType {
 /// </summary>
 protected Tracker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 {
+}
+
+/// <summary>
+/// Copies a Java collection, read back after a call, into the caller's collection: its items are
+/// replaced by those the Java collection holds. They are read before the caller's collection is
+/// cleared, since both may be the same Java object.
+/// </summary>
+static void CopyBack<T> (IEnumerable javaItems, Action clear, Action<T> add)
+{
+	var items = new List<T> ();
+	foreach (var item in global::System.Linq.Enumerable.Cast<T> (javaItems))
+		items.Add (item);
+	clear ();
+	foreach (var item in items)
+		add (item);
 }
 
 static IntPtr id_ctor_Landroid_content_Context_;
@@ -1438,7 +1454,7 @@ static void n_SetListener_Lcom_calberel_tracker_TrackerListener_ (IntPtr jnienv,
 				// has nothing to receive them. It runs only when the call returned normally,
 				// because it sits inside try rather than finally.
 				if (configs != null)
-					global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.CopyToIDictionary (native_configs, configs);
+					CopyBack<KeyValuePair<string, global::Java.Lang.Object>> (global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_configs, JniHandleOwnership.DoNotTransfer), configs.Clear, configs.Add);
 			} finally {
 				// Releases the HashMap local reference whether or not the call succeeded.
 				JNIEnv.DeleteLocalRef (native_configs);
@@ -2293,7 +2309,8 @@ static void n_SetListener_Lcom_calberel_tracker_TrackerListener_ (IntPtr jnienv,
 				// Copies the Java list back into the caller's IList after the call. Items the
 				// library added, removed or replaced are then seen by the caller. It runs in
 				// finally, so the copy also happens when the Java call throws.
-				global::Android.Runtime.JavaList.CopyToIList (native_values, values);
+				if (values != null)
+					CopyBack<object> (global::Android.Runtime.JavaList.FromJniHandle (native_values, JniHandleOwnership.DoNotTransfer), values.Clear, item => values.Add (item));
 				// The name is released after the copy-back, which does not read it.
 				JNIEnv.DeleteLocalRef (native_param);
 				JNIEnv.DeleteLocalRef (native_values);
@@ -2325,7 +2342,8 @@ static void n_SetListener_Lcom_calberel_tracker_TrackerListener_ (IntPtr jnienv,
 				// Copy-back of the Java list into values, as in the overload without an option. It
 				// must come before the local reference is deleted below, because the handle is
 				// still read here.
-				global::Android.Runtime.JavaList.CopyToIList (native_values, values);
+				if (values != null)
+					CopyBack<object> (global::Android.Runtime.JavaList.FromJniHandle (native_values, JniHandleOwnership.DoNotTransfer), values.Clear, item => values.Add (item));
 				JNIEnv.DeleteLocalRef (native_param);
 				JNIEnv.DeleteLocalRef (native_values);
 			}
@@ -2356,7 +2374,8 @@ static void n_SetListener_Lcom_calberel_tracker_TrackerListener_ (IntPtr jnienv,
 				// Copies entries of the Java map back into the caller's IDictionary after the
 				// call. Changes the library made to the map reach the caller. This has to run
 				// before native_values is released two lines down.
-				global::Android.Runtime.JavaDictionary.CopyToIDictionary (native_values, values);
+				if (values != null)
+					CopyBack<DictionaryEntry> (global::Android.Runtime.JavaDictionary.FromJniHandle (native_values, JniHandleOwnership.DoNotTransfer), values.Clear, entry => values.Add (entry.Key, entry.Value));
 				JNIEnv.DeleteLocalRef (native_param);
 				JNIEnv.DeleteLocalRef (native_values);
 			}
@@ -2386,7 +2405,8 @@ static void n_SetListener_Lcom_calberel_tracker_TrackerListener_ (IntPtr jnienv,
 			} finally {
 				// Map copy-back as in the two-argument overload. The handle must still be live
 				// here, so this line stays above the DeleteLocalRef calls.
-				global::Android.Runtime.JavaDictionary.CopyToIDictionary (native_values, values);
+				if (values != null)
+					CopyBack<DictionaryEntry> (global::Android.Runtime.JavaDictionary.FromJniHandle (native_values, JniHandleOwnership.DoNotTransfer), values.Clear, entry => values.Add (entry.Key, entry.Value));
 				JNIEnv.DeleteLocalRef (native_param);
 				JNIEnv.DeleteLocalRef (native_values);
 			}

@@ -3,6 +3,8 @@ using Android.Content.PM;
 using Android.OS;
 using Com.Calberel.Tracker;
 using Lagartas.Mobile.Droid.Helper;
+using Plugin.CurrentActivity;
+using Plugin.Permissions;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -10,7 +12,8 @@ namespace Lagartas.Mobile.Droid
 {
     /// <summary>
     /// Starts Forms and its maps, gives DeviceInfo the screen's metrics and font scale, creates the
-    /// tracker that AndroidTracker sends through, and loads the app.
+    /// tracker that AndroidTracker sends through, and loads the app. The Geolocator asks for the
+    /// location permission through this activity, which hands the answer on to it.
     /// </summary>
     [Activity(Label = "Lagartas", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
     public class MainActivity : FormsApplicationActivity
@@ -18,6 +21,7 @@ namespace Lagartas.Mobile.Droid
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            CrossCurrentActivity.Current.Init(this, bundle);
 
             Forms.Init(this, bundle);
             Xamarin.FormsMaps.Init(this, bundle);
@@ -27,6 +31,12 @@ namespace Lagartas.Mobile.Droid
             AndroidTracker.Tracker = new Tracker(this);
 
             LoadApplication(new App());
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            PermissionsImplementation.Current.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
         }
     }
 }

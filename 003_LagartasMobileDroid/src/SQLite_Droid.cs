@@ -26,7 +26,7 @@ namespace Lagartas.Mobile.Droid
 
 		public SQLiteConnection GetConnection(string DBFileName)
 		{
-			var sqlitePlatform = new SQLitePlatformAndroid();
+			var sqlitePlatform = new SQLitePlatformAndroidN();
 			var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), DBFileName);
 			var connection = new SQLiteConnection(sqlitePlatform, path);
 
