@@ -16,7 +16,6 @@ namespace Lagartas.Mobile.Tests
     {
         private static UnitOfWork Db => new UnitOfWork(DependencyService.Get<ISQLite>());
 
-        /// <summary>Creates a point from the menu's Pontos and returns to the list.</summary>
         /// <summary>Opens NewPointPage from the menu's Pontos.</summary>
         private static async Task OpenNewPoint(AppDriver app)
         {
@@ -27,10 +26,9 @@ namespace Lagartas.Mobile.Tests
             await app.UntilPage<NewPointPage>();
         }
 
-        public static async Task<PontoView> NewPoint(AppDriver app, string nome)
+        /// <summary>Picks Fazenda Santa Rita and the GPS position on NewPointPage.</summary>
+        private static async Task ChooseFarmAndPosition(AppDriver app)
         {
-            await OpenNewPoint(app);
-            await app.Type("Nome", nome);
             await app.TapGesture("SelectFazendaCommand");
             await app.UntilPage<FarmSelectionPage>();
             var farms = app.Find<BindableListView>(l => true);
@@ -38,6 +36,14 @@ namespace Lagartas.Mobile.Tests
             await app.UntilPage<NewPointPage>();
             await app.TapGesture("LocalizaionCommand");
             await app.Until(() => ((NewPointViewModel)AppHost.CurrentPage.BindingContext).Position.Latitude != 0, "the GPS position");
+        }
+
+        /// <summary>Creates a point from the menu's Pontos and returns to the list.</summary>
+        public static async Task<PontoView> NewPoint(AppDriver app, string nome)
+        {
+            await OpenNewPoint(app);
+            await app.Type("Nome", nome);
+            await ChooseFarmAndPosition(app);
             await app.Tap("DoneCommand");
             await app.UntilPage<ConfirmationPage>();
             await app.Tap("VOLTAR");
@@ -180,13 +186,7 @@ namespace Lagartas.Mobile.Tests
                 await app.Until(() => AppHost.Alerts.Count == 1, "the alert");
 
                 // A name typed and erased counts as none.
-                await app.TapGesture("SelectFazendaCommand");
-                await app.UntilPage<FarmSelectionPage>();
-                var farms = app.Find<BindableListView>(l => true);
-                await app.TapRow(farms, farms.ItemsSource.Cast<Fazenda>().First());
-                await app.UntilPage<NewPointPage>();
-                await app.TapGesture("LocalizaionCommand");
-                await app.Until(() => ((NewPointViewModel)AppHost.CurrentPage.BindingContext).Position.Latitude != 0, "the GPS position");
+                await ChooseFarmAndPosition(app);
                 await app.Type("Nome", "");
                 await app.Tap("DoneCommand");
                 await app.Until(() => AppHost.Alerts.Count == 2, "the second alert");
