@@ -19,9 +19,7 @@ namespace Lagartas.Mobile.Tests
             await app.LogIn();
             var ponto = await PointAndCollectionTests.NewPoint(app, "Armadilha Norte");
             await PointAndCollectionTests.NewCollection(app, ponto, 6, 1);
-            var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
-            await app.Tap("SincronizarCommand");
-            await app.Until(() => HostTracker.Calls.Count(c => c == "Download AutoSync") == syncs + 1 && AppHost.CurrentPage is MenuPage, "the sync");
+            await PointAndCollectionTests.Sync(app);
         }
 
         [Fact]
@@ -67,9 +65,7 @@ namespace Lagartas.Mobile.Tests
                 await app.UntilPage<PointsPage>();
                 ponto = ((PointsViewModel)app.Page.BindingContext).Pontos.Single();
                 await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, today.AddDays(-10));
-                var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
-                await app.Tap("SincronizarCommand");
-                await app.Until(() => HostTracker.Calls.Count(c => c == "Download AutoSync") == syncs + 1 && AppHost.CurrentPage is MenuPage, "the sync");
+                await PointAndCollectionTests.Sync(app);
 
                 await app.Tap("MonitoramentoPressedCommand");
                 await app.UntilPage<MonitoringPage>();

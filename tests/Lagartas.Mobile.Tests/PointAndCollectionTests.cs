@@ -99,7 +99,8 @@ namespace Lagartas.Mobile.Tests
             await app.UntilPage<MenuPage>();
         }
 
-        private static async Task Sync(AppDriver app)
+        /// <summary>Taps the menu's sync and waits until it is done and the menu is back.</summary>
+        public static async Task Sync(AppDriver app)
         {
             var syncs = HostTracker.Calls.Count(c => c == "Download AutoSync");
             await app.Tap("SincronizarCommand");
