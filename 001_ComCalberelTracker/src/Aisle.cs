@@ -336,7 +336,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel1", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -377,7 +380,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel2", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -418,7 +424,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel3", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -459,7 +468,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel4_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel4_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel4", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -500,7 +512,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel5_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel5_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel5", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -541,7 +556,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel6_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallObjectMethod (Handle, id_setLevel6_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Aisle> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel6", "(Ljava/lang/String;)Lcom/calberel/tracker/Aisle;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -454,7 +454,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setConfirmationRequired_Z, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setConfirmationRequired_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfirmationRequired", "(Z)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -488,7 +491,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setNewCustomer_Z, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setNewCustomer_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNewCustomer", "(Z)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -520,7 +526,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setOrderId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setOrderId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrderId", "(Ljava/lang/String;)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -557,7 +566,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setPaymentMethod_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setPaymentMethod_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPaymentMethod", "(I)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -592,7 +604,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setStatus_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setStatus_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatus", "(I)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -623,7 +638,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setTurnover_D, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallObjectMethod (Handle, id_setTurnover_D, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Order> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTurnover", "(D)Lcom/calberel/tracker/Order;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;

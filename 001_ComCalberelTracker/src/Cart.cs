@@ -152,7 +152,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -194,7 +197,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_setCartId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallObjectMethod (Handle, id_setCartId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Cart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCartId", "(Ljava/lang/String;)Lcom/calberel/tracker/Cart;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }

@@ -500,7 +500,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_AbstractScreen_Action_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Lcom/calberel/tracker/AbstractScreen$Action;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -540,7 +543,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -580,7 +586,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -620,7 +629,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -657,7 +669,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setIsBasketScreen_Z, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setIsBasketScreen_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsBasketScreen", "(Z)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -693,7 +708,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel2", "(I)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -732,7 +750,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setName", "(Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -769,7 +790,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setScreenId_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setScreenId_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScreenId", "(I)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -807,7 +831,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setUpdate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallObjectMethod (Handle, id_setUpdate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreen> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUpdate", "(Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreen;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;

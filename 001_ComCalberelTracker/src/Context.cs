@@ -166,7 +166,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                JNIEnv.CallVoidMethod (Handle, id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_, __args);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setBackgroundMode_Lcom_calberel_tracker_Context_BackgroundMode_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundMode", "(Lcom/calberel/tracker/Context$BackgroundMode;)V"), __args);
             } finally {
             }
         }

@@ -80,7 +80,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Ljava/lang/String;)Lcom/calberel/tracker/CustomObject;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -125,7 +128,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallObjectMethod (Handle, id_add_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Ljava/util/Map;)Lcom/calberel/tracker/CustomObject;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }

@@ -168,7 +168,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory1_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory1_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCategory1", "(I)Lcom/calberel/tracker/CustomTreeStructure;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -203,7 +206,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory2_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory2_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCategory2", "(I)Lcom/calberel/tracker/CustomTreeStructure;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -237,7 +243,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory3_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallObjectMethod (Handle, id_setCategory3_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomTreeStructure> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCategory3", "(I)Lcom/calberel/tracker/CustomTreeStructure;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;

@@ -44,7 +44,10 @@ namespace Com.Calberel.Tracker
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomVar> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomVar> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Lcom_calberel_tracker_CustomVar_CustomVarType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.CustomVar> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(ILjava/lang/String;Lcom/calberel/tracker/CustomVar$CustomVarType;)Lcom/calberel/tracker/CustomVar;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}

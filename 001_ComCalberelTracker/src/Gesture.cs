@@ -95,7 +95,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_Gesture_Action_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_Gesture_Action_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Lcom/calberel/tracker/Gesture$Action;)Lcom/calberel/tracker/Gesture;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -113,7 +116,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Gesture> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel2", "(I)Lcom/calberel/tracker/Gesture;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;

@@ -190,7 +190,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setKeyword_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setKeyword_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setKeyword", "(Ljava/lang/String;)Lcom/calberel/tracker/InternalSearch;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -229,7 +232,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultPosition_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResultPosition", "(I)Lcom/calberel/tracker/InternalSearch;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -266,7 +272,10 @@ namespace Com.Calberel.Tracker
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultScreenNumber_I, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallObjectMethod (Handle, id_setResultScreenNumber_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.InternalSearch> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResultScreenNumber", "(I)Lcom/calberel/tracker/InternalSearch;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;

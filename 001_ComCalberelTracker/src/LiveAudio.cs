@@ -72,7 +72,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_RichMedia_Action_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setAction_Lcom_calberel_tracker_RichMedia_Action_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Lcom/calberel/tracker/RichMedia$Action;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
             return __ret;
@@ -126,7 +129,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setBuffering_Z, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setBuffering_Z, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBuffering", "(Z)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
             return __ret;
@@ -169,7 +175,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter1_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter1", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -209,7 +218,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter2_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter2", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -248,7 +260,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setChapter3_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChapter3", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -289,7 +304,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setEmbedded_Z, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setEmbedded_Z, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmbedded", "(Z)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
             return __ret;
@@ -324,7 +342,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setLevel2_I, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel2", "(I)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
             return __ret;
@@ -364,7 +385,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setName", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -406,7 +430,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setWebDomain_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallObjectMethod (Handle, id_setWebDomain_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.LiveAudio> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWebDomain", "(Ljava/lang/String;)Lcom/calberel/tracker/LiveAudio;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }

@@ -203,7 +203,10 @@ namespace Com.Calberel.Tracker {
 				__args [2] = new JValue (native_promotionalCode);
 				// The Java method returns an OrderDiscount, which allows chained calls; the
 				// wrapper takes over the returned local reference.
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_set_DDLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_set_DDLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(DDLjava/lang/String;)Lcom/calberel/tracker/OrderDiscount;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Freed even if the call throws, so repeated calls do not use up the local
 				// reference table.
@@ -241,9 +244,12 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (taxFree);
-				// Unlike the getters, setters always use a virtual call, so on a C# subclass this
-				// can reach that subclass's override through Java.
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setDiscountTaxFree_D, __args), JniHandleOwnership.TransferLocalRef);
+				// Like the getters, a C# subclass takes the nonvirtual call, so a base call from
+				// its override runs the Java method and does not come back to the override.
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setDiscountTaxFree_D, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDiscountTaxFree", "(D)Lcom/calberel/tracker/OrderDiscount;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -278,7 +284,10 @@ namespace Com.Calberel.Tracker {
 				__args [0] = new JValue (taxIncluded);
 				// Returned object is wrapped with ownership of the local reference; chaining from
 				// Java goes through the same wrapper.
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setDiscountTaxIncluded_D, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setDiscountTaxIncluded_D, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDiscountTaxIncluded", "(D)Lcom/calberel/tracker/OrderDiscount;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 			return __ret;
@@ -316,7 +325,10 @@ namespace Com.Calberel.Tracker {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_promotionalCode);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setPromotionalCode_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallObjectMethod  (Handle, id_setPromotionalCode_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.OrderDiscount> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPromotionalCode", "(Ljava/lang/String;)Lcom/calberel/tracker/OrderDiscount;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_promotionalCode);
 			}

@@ -74,7 +74,10 @@ namespace Com.Calberel.Tracker {
 				__args [1] = new JValue (taxFreeAmount);
 				// Add returns an Orders, so calls can be chained; the returned local reference is
 				// taken over by the wrapper.
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallObjectMethod  (Handle, id_add_Ljava_lang_String_D, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallObjectMethod  (Handle, id_add_Ljava_lang_String_D, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Ljava/lang/String;D)Lcom/calberel/tracker/Orders;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_productId);
 			}
@@ -118,7 +121,10 @@ namespace Com.Calberel.Tracker {
 				__args [0] = new JValue (native_productId);
 				__args [1] = new JValue (taxFreeAmount);
 				__args [2] = new JValue (quantity);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallObjectMethod  (Handle, id_add_Ljava_lang_String_DI, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallObjectMethod  (Handle, id_add_Ljava_lang_String_DI, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Orders> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(Ljava/lang/String;DI)Lcom/calberel/tracker/Orders;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_productId);
 			}

@@ -58,7 +58,10 @@ namespace Com.Calberel.Tracker {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(ILjava/lang/String;Ljava/util/Date;)Lcom/calberel/tracker/DynamicScreens;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -119,7 +122,10 @@ namespace Com.Calberel.Tracker {
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (native_p3);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p3);
@@ -169,7 +175,10 @@ namespace Com.Calberel.Tracker {
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (native_p3);
 				__args [4] = new JValue (native_p4);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p3);
@@ -223,7 +232,10 @@ namespace Com.Calberel.Tracker {
 				__args [3] = new JValue (native_p3);
 				__args [4] = new JValue (native_p4);
 				__args [5] = new JValue (native_p5);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallObjectMethod (Handle, id_add_ILjava_lang_String_Ljava_util_Date_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.DynamicScreens> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "add", "(ILjava/lang/String;Ljava/util/Date;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/calberel/tracker/DynamicScreens;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 				JNIEnv.DeleteLocalRef (native_p3);

@@ -210,7 +210,10 @@ namespace Com.Calberel.Tracker
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;)Lcom/calberel/tracker/Tracker;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -253,7 +256,10 @@ namespace Com.Calberel.Tracker
                 JValue* __args = stackalloc JValue [2];
                 __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
-                __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+                if (GetType () == ThresholdType)
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallObjectMethod (Handle, id_set_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    __ret = global::Java.Lang.Object.GetObject<global::Com.Calberel.Tracker.Tracker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Ljava/lang/String;I)Lcom/calberel/tracker/Tracker;"), __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
