@@ -27,7 +27,7 @@ namespace Lagartas.Mobile.Droid.Renderers
             // without building a new control.
             if (e.OldElement != null)
             {
-                Element.Toggled -= ElementToggled;
+                e.OldElement.Toggled -= ElementToggled;
                 return;
             }
 

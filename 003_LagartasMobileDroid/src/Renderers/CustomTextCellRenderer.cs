@@ -14,7 +14,8 @@ namespace Lagartas.Mobile.Droid.Renderers
         /// </summary>
         protected override global::Android.Views.View GetCellCore(Cell item, global::Android.Views.View convertView, ViewGroup parent, global::Android.Content.Context context)
         {
-            var view = base.GetCellCore(item, convertView, parent, context) as ViewGroup;
+            // A row collapsed for an empty cell has lost its children, so it is not reused.
+            var view = base.GetCellCore(item, convertView?.Visibility == ViewStates.Gone ? null : convertView, parent, context) as ViewGroup;
 
             if(item is TextCell txtCell)
             {
@@ -39,8 +40,7 @@ namespace Lagartas.Mobile.Droid.Renderers
                 {
                     if (view != null)
                     {
-                        // This resets the minimum height, which matters when a recycled view was
-                        // collapsed earlier.
+                        // A row with text gets a minimum height of 40.
                         view.SetMinimumHeight(40);
                     }
                 }

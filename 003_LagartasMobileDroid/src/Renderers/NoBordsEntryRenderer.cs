@@ -4,7 +4,7 @@ using Lagartas.Mobile.Droid.Renderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ExportRenderer(typeof(Entry),typeof(NoBordsEntryRenderer))]
+[assembly: ExportRenderer(typeof(NoBordsEntry),typeof(NoBordsEntryRenderer))]
 namespace Lagartas.Mobile.Droid.Renderers
 {
     public class NoBordsEntryRenderer : EntryRenderer
@@ -21,8 +21,8 @@ namespace Lagartas.Mobile.Droid.Renderers
             if (Control != null)
             {
                 Control.SetBackgroundColor(Android.Graphics.Color.Transparent);
-                // The cast means every Entry handled here must be a NoBordsEntry. A plain Entry
-                // throws InvalidCastException.
+                // The renderer is registered for NoBordsEntry alone, so the cast holds; a plain
+                // Entry keeps the default renderer.
                 AlignText(((Mobile.CustomComponents.NoBordsEntry)e.NewElement).TextAlignment);
                 Control.TextSize = (float)((Mobile.CustomComponents.NoBordsEntry)e.NewElement).TextSize; 
                 Control.SetTextColor(((Mobile.CustomComponents.NoBordsEntry)e.NewElement).TextColor.ToAndroid());

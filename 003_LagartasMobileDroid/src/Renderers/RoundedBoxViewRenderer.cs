@@ -43,7 +43,7 @@ namespace Lagartas.Mobile.Droid.Renderers
 			// The Stroke shape will be larger than the fill shape because "Stroke is drawn centered 
 			// on the path" causing the fill to overlap it.  Use "Inset" to make the fill exactly overlap, 
 			// rather than overlap the edges of the stroke
-			var backRect = drawingRect;
+			var backRect = new Rect(drawingRect);
 			// The extra 10 pixels on each side leave room for the shadow (blur 5, offset 3) inside
 			// the view bounds.
 			backRect.Inset(((int)view.StrokeThickness + 10), (int)view.StrokeThickness + 10);
