@@ -120,6 +120,18 @@ namespace Lagartas.Mobile.Tests
             return true;
         });
 
+        /// <summary>Posts the JSON to the server as the collector, as another device would; returns the answer.</summary>
+        public async Task<string> PostAsColetor(string path, string json)
+        {
+            using (var client = new System.Net.Http.HttpClient { BaseAddress = new Uri(ApiUri) })
+            {
+                var form = new System.Net.Http.FormUrlEncodedContent(new System.Collections.Generic.Dictionary<string, string> { { "userName", Coletor }, { "password", Senha }, { "grant_type", "password" } });
+                var token = Newtonsoft.Json.Linq.JObject.Parse(await (await client.PostAsync("/token", form)).Content.ReadAsStringAsync())["access_token"];
+                client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", (string)token);
+                return await (await client.PostAsync(path, new System.Net.Http.StringContent(json, System.Text.Encoding.UTF8, "application/json"))).Content.ReadAsStringAsync();
+            }
+        }
+
         public async Task LogIn()
         {
             await Start();

@@ -22,6 +22,25 @@ namespace Lagartas.Mobile.Tests
             await PointAndCollectionTests.Sync(app);
         }
 
+        /// <summary>Opens the report of the menu's Relatórios that has the text.</summary>
+        private static async Task OpenReport(AppDriver app, string report)
+        {
+            await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
+            await app.Tap("RelatoriosPressedCommand");
+            await app.UntilPage<ReportsPage>();
+            var list = app.Find<ListView>(l => true);
+            await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == report));
+        }
+
+        /// <summary>Opens the filter's row, unless it is Estado's, and picks the choice.</summary>
+        private static async Task Pick(AppDriver app, string row, string choice)
+        {
+            if (row != "Estado")
+                await app.TapGesture(row + "ButtonPressedCommand");
+            var picker = app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains(choice));
+            await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf(choice));
+        }
+
         [Fact]
         public async Task MapColoursPinsPerPestAndOpensTheirAverages()
         {
@@ -48,6 +67,35 @@ namespace Lagartas.Mobile.Tests
                 Assert.Equal(1, details.NightAverage);
                 var series = app.Find<SfChart>(c => true).Series.Single();
                 Assert.Equal(new[] { 1d }, series.ItemsSource.Cast<ChartDataPoint>().Select(p => p.YValue));
+            }
+        }
+
+        [Fact]
+        public async Task DetailsOfAPestWithNoCountsShowNone()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                var ponto = await PointAndCollectionTests.NewPoint(app, "Armadilha Norte");
+                await app.Ui(() => AppHost.CurrentPage.Navigation.PopToRootAsync());
+                await PointAndCollectionTests.Sync(app);
+                // Another device counted the first pest alone.
+                var coleta = $"[{{\"Id\":\"{ponto.PontoId + 1}\",\"PontoId\":\"{ponto.PontoId}\",\"CulturaId\":\"1\",\"EstadioFenologicoId\":\"1\",\"DataColeta\":\"{System.DateTime.Today:yyyy-MM-dd}T00:00:00Z\",\"Coletaindicador\":[{{\"PragaId\":\"{Settings.FirstPraga.Id}\",\"IndicadorId\":\"{Settings.IndicadorMariposa.Id}\",\"Valor\":4}}]}}]";
+                Assert.Equal("1", await app.PostAsColetor("api/Coleta/Criar/", coleta));
+
+                await app.Tap("MonitoramentoPressedCommand");
+                await app.UntilPage<MonitoringPage>();
+                var map = app.Find<CustomMap>(m => true);
+                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                await app.Ui(() => { map.OnPinInfoClicked(long.Parse(map.CustomPins[0].Id)); return true; });
+                await app.UntilPage<PointDetailsPage>();
+                var details = (PointDetailsViewModel)app.Page.BindingContext;
+                Assert.Equal(4, details.NightAverage);
+
+                await app.TapGesture("SecondPragaPressed");
+                Assert.Equal(0, details.NightAverage);
+                Assert.Equal(0, details.MonthlyAverage);
+                Assert.Null(details.LastCollect);
             }
         }
 
@@ -85,13 +133,9 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await WithCollection(app);
-                await app.Tap("RelatoriosPressedCommand");
-                await app.UntilPage<ReportsPage>();
-                var list = app.Find<ListView>(l => true);
-                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média Mensal"));
+                await OpenReport(app, "Média Mensal");
                 await app.UntilPage<FilterPage>();
-                var picker = app.Find<BindablePicker>(p => p.ItemsSource != null);
-                await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf("Paraná"));
+                await Pick(app, "Estado", "Paraná");
                 await app.Tap("GERAR GRÁFICOS");
                 await app.UntilPage<MonthlyAveragePage>();
 
@@ -107,20 +151,11 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await WithCollection(app);
-                await app.Tap("RelatoriosPressedCommand");
-                await app.UntilPage<ReportsPage>();
-                var list = app.Find<ListView>(l => true);
-                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média Noturna"));
+                await OpenReport(app, "Média Noturna");
                 await app.UntilPage<FilterPage>();
                 foreach (var (row, choice) in new[] { ("Estado", "Paraná"), ("Regional", "Regional Norte"), ("Regiao", "Norte Central"), ("Municipio", "Londrina") })
-                {
-                    if (row != "Estado")
-                        await app.TapGesture(row + "ButtonPressedCommand");
-                    var picker = app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains(choice));
-                    if (row == "Municipio")
-                        Assert.Equal(new[] { choice }, picker.Items);
-                    await app.Ui(() => picker.SelectedIndex = picker.Items.IndexOf(choice));
-                }
+                    await Pick(app, row, choice);
+                Assert.Equal(new[] { "Londrina" }, app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains("Londrina")).Items);
                 await app.Tap("GERAR GRÁFICOS");
                 await app.UntilPage<NightAveragePage>();
 
@@ -132,15 +167,42 @@ namespace Lagartas.Mobile.Tests
         }
 
         [Fact]
+        public async Task FilterReopensWithTheChoicesThatStillHold()
+        {
+            using (var app = new AppDriver())
+            {
+                await app.LogIn();
+                await OpenReport(app, "Média Mensal");
+                await app.UntilPage<FilterPage>();
+                foreach (var (row, choice) in new[] { ("Estado", "Paraná"), ("Regional", "Regional Norte"), ("Regiao", "Norte Central") })
+                    await Pick(app, row, choice);
+
+                // Another Regional drops the Região chosen under the old one.
+                var regional = app.Find<BindablePicker>(p => p.IsVisible && p.Items.Contains("Regional Oeste"));
+                await app.Ui(() => regional.SelectedIndex = regional.Items.IndexOf("Regional Oeste"));
+                await OpenReport(app, "Média Mensal");
+                await app.UntilPage<FilterPage>();
+                var filter = (FilterViewModel)app.Page.BindingContext;
+                Assert.Equal("Regional Oeste", filter.RegionalSource[filter.SelectedRegionalIndex].Nome);
+                Assert.Equal(-1, filter.SelectedRegiaoIndex);
+
+                // Another Estado drops the Regional too.
+                await Pick(app, "Estado", "Mato Grosso");
+                await OpenReport(app, "Média Mensal");
+                await app.UntilPage<FilterPage>();
+                filter = (FilterViewModel)app.Page.BindingContext;
+                Assert.Equal("Mato Grosso", filter.EstadoSource[filter.SelectedEstadoIndex].Nome);
+                Assert.Equal(-1, filter.SelectedRegionalIndex);
+            }
+        }
+
+        [Fact]
         public async Task NightlyReportOfChosenPoints()
         {
             using (var app = new AppDriver())
             {
                 await WithCollection(app);
-                await app.Tap("RelatoriosPressedCommand");
-                await app.UntilPage<ReportsPage>();
-                var list = app.Find<ListView>(l => true);
-                await app.TapRow(list, list.ItemsSource.Cast<ProgramItemView>().First(i => i.Text == "Média por Ponto"));
+                await OpenReport(app, "Média por Ponto");
                 await app.UntilPage<PointAveragePage>();
                 await app.TapGesture("SelectAllCommand");
                 await app.TapGesture("AddPontoCommand");

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Lagartas.Mobile;
 using Lagartas.Mobile.Helpers;
 using Lagartas.Mobile.Models;
+using Lagartas.ModelBuilder.ViewModel.Fazenda;
 using Lagartas.ModelBuilder.ViewModel.Ponto;
 using Newtonsoft.Json;
 using Xunit;
@@ -29,6 +30,16 @@ namespace Lagartas.Mobile.Tests
             Assert.Equal("12", back.FazendaId);
             Assert.Equal(-51.2, back.Longitude);
             Assert.True(back.RowExcluido);
+        }
+
+        [Fact]
+        public void FazendaWithoutMunicipioKeepsNone()
+        {
+            DtoMappings.Map();
+            var fazenda = new MobileFazendaVM { Id = "3", RegiaoId = "2", RowVersao = "11" }.MapTo<Fazenda>();
+
+            Assert.Null(fazenda.MunicipioId);
+            Assert.Null(fazenda.MapTo<MobileFazendaVM>().MunicipioId);
         }
     }
 }

@@ -204,7 +204,7 @@ namespace Lagartas.Mobile.Tests
             {
                 await app.LogIn();
                 var ponto = await NewPoint(app, "Armadilha Norte");
-                await NewCollection(app, ponto, 3, 1);
+                await NewCollection(app, ponto, 3, 1, System.DateTime.Today.AddDays(-20));
 
                 var coleta = Db.ColetaRepository.GetAll().Single();
                 var indicadores = Db.ColetaIndicadorRepository.Find(i => i.ColetaId == coleta.Id).ToList();
@@ -215,6 +215,14 @@ namespace Lagartas.Mobile.Tests
                 await Sync(app);
                 Assert.NotEqual(0, Db.ColetaRepository.GetById(coleta.Id).RowVersao);
                 Assert.Empty(Db.ColetaRepository.GetAllCreated());
+
+                // The list shows the date of the point's latest collection.
+                await app.Tap("PontosPressedCommand");
+                await app.UntilPage<PointsPage>();
+                await NewCollection(app, ((PointsViewModel)app.Page.BindingContext).Pontos.Single(), 1, 0);
+                await app.Tap("PontosPressedCommand");
+                await app.UntilPage<PointsPage>();
+                Assert.Equal(System.DateTime.Today.ToString("dd/MM/yyyy"), ((PointsViewModel)app.Page.BindingContext).Pontos.Single().UltimaColeta);
             }
         }
 
@@ -266,15 +274,8 @@ namespace Lagartas.Mobile.Tests
 
                 // Another device sends an older collection of the point: sync leaves it out, and
                 // CARREGAR MAIS brings it until nothing older is left.
-                using (var client = new System.Net.Http.HttpClient { BaseAddress = new System.Uri(app.ApiUri) })
-                {
-                    var form = new System.Net.Http.FormUrlEncodedContent(new System.Collections.Generic.Dictionary<string, string> { { "userName", AppDriver.Coletor }, { "password", AppDriver.Senha }, { "grant_type", "password" } });
-                    var token = Newtonsoft.Json.Linq.JObject.Parse(await (await client.PostAsync("/token", form)).Content.ReadAsStringAsync())["access_token"];
-                    client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", (string)token);
-                    var older = $"[{{\"Id\":\"{item.ColetaId - 1000}\",\"PontoId\":\"{ponto.PontoId}\",\"CulturaId\":\"1\",\"EstadioFenologicoId\":\"1\",\"DataColeta\":\"2026-01-02T00:00:00Z\",\"Coletaindicador\":[]}}]";
-                    var created = await client.PostAsync("api/Coleta/Criar/", new System.Net.Http.StringContent(older, System.Text.Encoding.UTF8, "application/json"));
-                    Assert.Equal("1", await created.Content.ReadAsStringAsync());
-                }
+                var older = $"[{{\"Id\":\"{item.ColetaId - 1000}\",\"PontoId\":\"{ponto.PontoId}\",\"CulturaId\":\"1\",\"EstadioFenologicoId\":\"1\",\"DataColeta\":\"2026-01-02T00:00:00Z\",\"Coletaindicador\":[]}}]";
+                Assert.Equal("1", await app.PostAsColetor("api/Coleta/Criar/", older));
                 await app.Ui(() => { history.LoadMoreCommand.Execute(null); return true; });
                 await app.Until(() => history.ColetasGrouped.Count == 2, "the older collection");
                 await app.Ui(() => { history.LoadMoreCommand.Execute(null); return true; });

@@ -71,7 +71,7 @@ namespace Lagartas.Mobile.Helpers
         /// Used whenever no address has been stored; setting ApiURI overrides it for all later
         /// reads.
         /// </summary>
-        private static readonly string URIDefault = "http://api2.pest-monitor.example/";
+        private static readonly string URIDefault = "https://api2.pest-monitor.example/";
 
         /// <summary>
         /// Timeouts are plain integers with no unit attached; the short and long values must stay

@@ -25,12 +25,12 @@ namespace Lagartas.Mobile.Mappings
                 .ForMember(FazendaVM => FazendaVM.ProprietarioNome, opt => opt.MapFrom(o => o.Proprietario));
 
             // View model to entity: long.Parse throws if Id, RegiaoId or RowVersao is null or not
-            // a whole number. A null MunicipioId is stored as 0, so it does not come back as null
-            // on the next forward mapping. RowVersao is restored only in this direction.
+            // a whole number. A null MunicipioId stays null. RowVersao is restored only in this
+            // direction.
             Mapper.CreateMap<MobileFazendaVM, Mobile.Models.Fazenda>()
                 .ForMember(Fazenda => Fazenda.Id, opt => opt.MapFrom(o => long.Parse(o.Id)))
                 .ForMember(Fazenda => Fazenda.RegiaoId, opt => opt.MapFrom(o => long.Parse(o.RegiaoId)))
-                .ForMember(Fazenda => Fazenda.MunicipioId, opt => opt.MapFrom(o => o.MunicipioId == null ? 0 : long.Parse(o.MunicipioId)))
+                .ForMember(Fazenda => Fazenda.MunicipioId, opt => opt.MapFrom(o => o.MunicipioId == null ? (long?)null : long.Parse(o.MunicipioId)))
                 .ForMember(Fazenda => Fazenda.PosicaoLatitude, opt => opt.MapFrom(o => o.Latitude))
                 .ForMember(Fazenda => Fazenda.PosicaoLongitude, opt => opt.MapFrom(o => o.Longitude))
                 .ForMember(Fazenda => Fazenda.Proprietario, opt => opt.MapFrom(o => o.ProprietarioNome))

@@ -26,41 +26,52 @@ namespace Lagartas.Mobile.Repositories
 
         public override IEnumerable<Coleta> GetAllCreated()
         {
-            // ToList materialises the base result so the Indicadores assigned below stay on the
-            // same objects that are returned.
-            var ret = base.GetAllCreated().ToList();
-            foreach (var item in ret)
+            lock (Locker)
             {
-                // One query per collection; a collection with no indicators gets an empty list,
-                // not null.
-                item.Indicadores = Context.Table<ColetaIndicador>().Where(e => e.ColetaId == item.Id).ToList();
+                // ToList materialises the base result so the Indicadores assigned below stay on the
+                // same objects that are returned.
+                var ret = base.GetAllCreated().ToList();
+                foreach (var item in ret)
+                {
+                    // One query per collection; a collection with no indicators gets an empty list,
+                    // not null.
+                    item.Indicadores = Context.Table<ColetaIndicador>().Where(e => e.ColetaId == item.Id).ToList();
+                }
+                return ret;
             }
-            return ret;
         }
 
         public override IEnumerable<Coleta> GetAllUpdated()
         {
-            var ret = base.GetAllUpdated().ToList();
-            foreach (var item in ret)
+            lock (Locker)
             {
-                item.Indicadores = Context.Table<ColetaIndicador>().Where(e => e.ColetaId == item.Id).ToList();
+                var ret = base.GetAllUpdated().ToList();
+                foreach (var item in ret)
+                {
+                    item.Indicadores = Context.Table<ColetaIndicador>().Where(e => e.ColetaId == item.Id).ToList();
+                }
+                return ret;
             }
-            return ret;
         }
 
         public override int SyncAll(IEnumerable<Coleta> list)
         {
-            // Collections are synced before their indicators, so indicator rows are written after
-            // the Coleta rows they point to.
-            var ret = base.SyncAll(list);
-            foreach (var item in list)
+            // The lock holds for the collections and their indicators, so no other write comes
+            // between them.
+            lock (Locker)
             {
-                // A null Indicadores list leaves any stored indicators of that collection
-                // untouched.
-                if (item.Indicadores != null)
-                    Context.InsertOrReplaceAll(item.Indicadores);
+                // Collections are synced before their indicators, so indicator rows are written
+                // after the Coleta rows they point to.
+                var ret = base.SyncAll(list);
+                foreach (var item in list)
+                {
+                    // A null Indicadores list leaves any stored indicators of that collection
+                    // untouched.
+                    if (item.Indicadores != null)
+                        Context.InsertOrReplaceAll(item.Indicadores);
+                }
+                return ret;
             }
-            return ret;
         }
 
         public List<ColetaView> GetColetaViews()

@@ -27,8 +27,8 @@ namespace Lagartas.Mobile.Repositories
 
         /// <summary>
         /// The left join yields a row per collection; GROUP BY Ponto.Id collapses them to one row
-        /// per point, and SQLite then takes the Coleta columns from an arbitrary row of the group,
-        /// not necessarily the latest. Points without collections have null Coleta fields.
+        /// per point, and with MAX SQLite takes the other Coleta columns from the row of the latest
+        /// collection. Points without collections have null Coleta fields.
         /// </summary>
         private static readonly string Query =
                     " SELECT Ponto.Id AS PontoId, " +
@@ -36,7 +36,7 @@ namespace Lagartas.Mobile.Repositories
                     " Fazenda.Nome AS FazendaNome, " +
                     " Fazenda.Proprietario AS FazendaProp, " +
                     " Coleta.Id AS ColetaId, " +
-                    " Coleta.DataColeta AS DataColeta, " +
+                    " MAX(Coleta.DataColeta) AS DataColeta, " +
                     " Ponto.PosicaoLatitude AS PontoLatitude, " +
                     " Ponto.PosicaoLongitude AS PontoLongitude " +
                     " FROM Ponto " +

@@ -284,6 +284,8 @@ namespace Lagartas.Mobile.ViewModels
                 catch (Exception)
                 {
                     "Não foi possível salvar sua coleta".ToToast(ToastNotificationType.Info);
+                    IsBusy = false;
+                    return;
                 }
             }
 

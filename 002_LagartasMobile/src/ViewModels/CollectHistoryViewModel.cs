@@ -198,6 +198,7 @@ namespace Lagartas.Mobile.ViewModels
                         ColetasGrouped = ColetasSource
                                             .GroupBy(e => e.DataColeta.Date)
                                             .ToList();
+                        HasColetas = ColetasSource.Count > 0;
 
                         // Completes the transaction only after both deletes and the list refresh
                         // succeed; if any step throws, the scope is disposed without completing.

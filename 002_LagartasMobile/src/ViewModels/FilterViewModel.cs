@@ -718,6 +718,10 @@ namespace Lagartas.Mobile.ViewModels
 			{
 				Estado Estado = EstadoSource[SelectedEstadoIndex];
 
+				// Another Estado drops the ids saved below it, which belong to the old one.
+				if (Settings.Estado != Estado.Id)
+					Settings.Regional = Settings.Regiao = Settings.Municipio = -1;
+
 				Settings.Estado = Estado.Id;
 
 				// A new DataService is built on each call, using the ISQLite obtained from
@@ -758,6 +762,9 @@ namespace Lagartas.Mobile.ViewModels
 			{
 				Regional regional = RegionalSource[SelectedRegionalIndex];
 
+				if (Settings.Regional != regional.Id)
+					Settings.Regiao = Settings.Municipio = -1;
+
 				Settings.Regional = regional.Id;
 
 				ISQLite db = DependencyService.Get<ISQLite>();
@@ -793,6 +800,9 @@ namespace Lagartas.Mobile.ViewModels
 			if (SelectedRegiaoIndex >= 0)
 			{
 				Regiao regiao = RegiaoSource[SelectedRegiaoIndex];
+
+				if (Settings.Regiao != regiao.Id)
+					Settings.Municipio = -1;
 
 				Settings.Regiao = regiao.Id;
 

@@ -34,8 +34,9 @@ namespace Lagartas.Mobile.ViewModels
 
             selected.IsChecked = !selected.IsChecked;
 
-            // The button stays visible while at least one point among Pontos is checked.
-            if (Pontos.Any(e => e.IsChecked))
+            // The button stays visible while at least one point among PontosSource is checked,
+            // including points hidden by a search filter, since those are sent too.
+            if (PontosSource.Any(e => e.IsChecked))
             {
                 ButtonVisibility = true;
             }

@@ -68,8 +68,7 @@ namespace Lagartas.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Values are only overwritten when data exists, so averages and date from a previously
-        /// selected pest stay on screen if this pest has none.
+        /// A pest with no data at this point shows averages of 0 and no collection date.
         /// </summary>
         void FillPointData(long pragaId)
         {
@@ -79,6 +78,8 @@ namespace Lagartas.Mobile.ViewModels
 
             if (mediaMensal != null)
                 MonthlyAverage = mediaMensal.Valor;
+            else
+                MonthlyAverage = 0;
 
             // Picks the newest nightly average for this pest, so LastCollect shows the latest
             // collection date.
@@ -88,6 +89,11 @@ namespace Lagartas.Mobile.ViewModels
             {
                 NightAverage = mediaNoturna.Valor;
                 LastCollect = LastCollect = ValidationHelper.ConfigureDate(mediaNoturna.Data);
+            }
+            else
+            {
+                NightAverage = 0;
+                LastCollect = null;
             }
 
             // Bands cover a 0..10 scale: low is 0..Baixa, medium Baixa..Media, high Media..10.

@@ -41,25 +41,24 @@ namespace Lagartas.Mobile.Repositories.Base
         }
 
         /// <summary>
-        /// The lock covers only creating the table query; rows are read later, when the caller
-        /// enumerates, outside the lock.
+        /// The rows are read inside the lock, so no other repository writes while they are read.
         /// </summary>
         public IEnumerable<T> GetAll()
         {
             lock (Locker)
             {
-                return Context.Table<T>();
+                return Context.Table<T>().ToList();
             }
         }
 
         /// <summary>
-        /// Same as GetAll: the filtered query runs on enumeration, after the lock is released.
+        /// Same as GetAll: the filtered rows are read inside the lock.
         /// </summary>
         public IEnumerable<T> Find(Expression<System.Func<T, bool>> predicate)
         {
             lock (Locker)
             {
-                return Context.Table<T>().Where(predicate);
+                return Context.Table<T>().Where(predicate).ToList();
             }
         }
 

@@ -24,7 +24,7 @@ namespace Lagartas.Mobile.Repositories.Base
         {
             lock (Locker)
             {
-                return Context.Table<T>().Where(x => x.IsDeleted && x.IsDirty);
+                return Context.Table<T>().Where(x => x.IsDeleted && x.IsDirty).ToList();
             }
         }
 
@@ -32,7 +32,7 @@ namespace Lagartas.Mobile.Repositories.Base
         {
             lock (Locker)
             {
-                return Context.Table<T>().Where(x => x.IsDirty && !x.IsDeleted);
+                return Context.Table<T>().Where(x => x.IsDirty && !x.IsDeleted).ToList();
             }
         }
 
@@ -42,7 +42,7 @@ namespace Lagartas.Mobile.Repositories.Base
             {
                 // A record never stamped by the server keeps the default change date, so it counts
                 // as created locally.
-                return Context.Table<T>().Where(x => x.DataUltimaAlteracao == default(DateTimeOffset));
+                return Context.Table<T>().Where(x => x.DataUltimaAlteracao == default(DateTimeOffset)).ToList();
             }
         }
 
