@@ -22,6 +22,16 @@ namespace Lagartas.Mobile.Tests
             await PointAndCollectionTests.Sync(app);
         }
 
+        /// <summary>Opens the menu's map and waits for its one pin.</summary>
+        private static async Task<CustomMap> OpenMapWithOnePin(AppDriver app)
+        {
+            await app.Tap("MonitoramentoPressedCommand");
+            await app.UntilPage<MonitoringPage>();
+            var map = app.Find<CustomMap>(m => true);
+            await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+            return map;
+        }
+
         /// <summary>Opens the report of the menu's Relatórios that has the text.</summary>
         private static async Task OpenReport(AppDriver app, string report)
         {
@@ -47,10 +57,7 @@ namespace Lagartas.Mobile.Tests
             using (var app = new AppDriver())
             {
                 await WithCollection(app);
-                await app.Tap("MonitoramentoPressedCommand");
-                await app.UntilPage<MonitoringPage>();
-                var map = app.Find<CustomMap>(m => true);
-                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                var map = await OpenMapWithOnePin(app);
                 Assert.Equal(PinStyle.VERMELHO, map.CustomPins[0].Style);
                 Assert.Equal(Settings.MapType, map.MapType);
 
@@ -83,10 +90,7 @@ namespace Lagartas.Mobile.Tests
                 var coleta = $"[{{\"Id\":\"{ponto.PontoId + 1}\",\"PontoId\":\"{ponto.PontoId}\",\"CulturaId\":\"1\",\"EstadioFenologicoId\":\"1\",\"DataColeta\":\"{System.DateTime.Today:yyyy-MM-dd}T00:00:00Z\",\"Coletaindicador\":[{{\"PragaId\":\"{Settings.FirstPraga.Id}\",\"IndicadorId\":\"{Settings.IndicadorMariposa.Id}\",\"Valor\":4}}]}}]";
                 Assert.Equal("1", await app.PostAsColetor("api/Coleta/Criar/", coleta));
 
-                await app.Tap("MonitoramentoPressedCommand");
-                await app.UntilPage<MonitoringPage>();
-                var map = app.Find<CustomMap>(m => true);
-                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                var map = await OpenMapWithOnePin(app);
                 await app.Ui(() => { map.OnPinInfoClicked(long.Parse(map.CustomPins[0].Id)); return true; });
                 await app.UntilPage<PointDetailsPage>();
                 var details = (PointDetailsViewModel)app.Page.BindingContext;
@@ -115,10 +119,7 @@ namespace Lagartas.Mobile.Tests
                 await PointAndCollectionTests.NewCollection(app, ponto, 6, 1, today.AddDays(-10));
                 await PointAndCollectionTests.Sync(app);
 
-                await app.Tap("MonitoramentoPressedCommand");
-                await app.UntilPage<MonitoringPage>();
-                var map = app.Find<CustomMap>(m => true);
-                await app.Until(() => map.CustomPins?.Count == 1, "the pins");
+                var map = await OpenMapWithOnePin(app);
                 Assert.Equal(PinStyle.CINZA, map.CustomPins[0].Style);
 
                 await app.Ui(() => { map.OnPinInfoClicked(long.Parse(map.CustomPins[0].Id)); return true; });
