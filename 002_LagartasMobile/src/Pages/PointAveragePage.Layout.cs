@@ -12,9 +12,9 @@ namespace Lagartas.Mobile.Pages
 		{
 			Title = "Média por Ponto";
 
-			var saveToolbar = new ToolbarItem { IconImageSource = Images.LogoRalsarex };
-			saveToolbar.SetBinding(MenuItem.CommandProperty, "UpdateUserPositionCommand");
-			ToolbarItems.Add(saveToolbar);
+			var positionToolbar = new ToolbarItem { IconImageSource = Images.LogoRalsarex };
+			positionToolbar.SetBinding(MenuItem.CommandProperty, "UpdateUserPositionCommand");
+			ToolbarItems.Add(positionToolbar);
 
 			var rootPage = new Grid { RowSpacing = 0 };
 			rootPage.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });

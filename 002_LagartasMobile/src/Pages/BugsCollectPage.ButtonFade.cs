@@ -1,15 +1,5 @@
 using System;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Runtime.CompilerServices;
-using System.Timers;
-using Newtonsoft.Json;
-using Plugin.Geolocator.Abstractions;
-using Plugin.Settings;
-using SQLite.Net;
-using SQLite.Net.Interop;
 using Xamarin.Forms;
-using Xamarin.Forms.Maps;
 
 namespace Lagartas.Mobile.Pages {
 	public partial class BugsCollectPage : ContentPage {

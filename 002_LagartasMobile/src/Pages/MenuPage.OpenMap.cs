@@ -7,7 +7,7 @@ namespace Lagartas.Mobile.Pages
         /// <summary>
         /// Only forwards to ShowMap, adding no checks or state of its own.
         /// </summary>
-        private void gh()
+        private void OpenMap()
         {
             ShowMap();
         }
