@@ -8,22 +8,22 @@ namespace Lagartas.Mobile.Mappings
     /// </summary>
     public static class RegiaoMapping
     {
-        private static void MapToRegiaoFormDataModel(IMemberConfigurationExpression<Models.Regiao> Regiao)
+        private static void IdToText(IMemberConfigurationExpression<Models.Regiao> Regiao)
         {
             Regiao.MapFrom(o => o.Id.ToString());
         }
 
-        private static void MapToRegiaoFormDataModel2(IMemberConfigurationExpression<Models.Regiao> Regiao)
+        private static void RegionalIdToText(IMemberConfigurationExpression<Models.Regiao> Regiao)
         {
             Regiao.MapFrom(o => o.RegionalId.ToString());
         }
 
-        private static void CoordenadasRegiaoMapping(IMemberConfigurationExpression<MobileRegiaoVM> RegiaoVM)
+        private static void IdFromText(IMemberConfigurationExpression<MobileRegiaoVM> RegiaoVM)
         {
             RegiaoVM.MapFrom(o => long.Parse(o.Id));
         }
 
-        private static void CulturaRegiaoMapping(IMemberConfigurationExpression<MobileRegiaoVM> RegiaoVM)
+        private static void RegionalIdFromText(IMemberConfigurationExpression<MobileRegiaoVM> RegiaoVM)
         {
             RegiaoVM.MapFrom(o => long.Parse(o.RegionalId));
         }
@@ -34,13 +34,13 @@ namespace Lagartas.Mobile.Mappings
         public static void CreateMap()
         {
             Mapper.CreateMap<Models.Regiao, MobileRegiaoVM>().ForMember(RegiaoVM => RegiaoVM.Id,
-                MapToRegiaoFormDataModel).ForMember(o => o.RegionalId, MapToRegiaoFormDataModel2);
+                IdToText).ForMember(o => o.RegionalId, RegionalIdToText);
 
             // long.Parse throws on a null, empty or non-numeric string, or one beyond the long
             // range, so the transfer object must carry valid numbers here.
             Mapper.CreateMap<MobileRegiaoVM, Models.Regiao>().ForMember(Regiao => Regiao.Id,
-                CoordenadasRegiaoMapping).ForMember(Regiao => Regiao.RegionalId,
-                CulturaRegiaoMapping).ForMember(o => o.RowVersao, RegiaoVM => RegiaoVM.MapFrom(o => long.Parse(o.RowVersao)));
+                IdFromText).ForMember(Regiao => Regiao.RegionalId,
+                RegionalIdFromText).ForMember(o => o.RowVersao, RegiaoVM => RegiaoVM.MapFrom(o => long.Parse(o.RowVersao)));
         }
     }
 }
