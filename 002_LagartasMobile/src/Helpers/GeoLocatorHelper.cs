@@ -22,18 +22,18 @@ namespace Lagartas.Mobile.Helpers
 
             if (a != null && b != null)
             {
-                var num = DegreesToRadians(b.Latitude) - DegreesToRadians(a.Latitude);
-                var num2 = DegreesToRadians(b.Longitude) - DegreesToRadians(a.Longitude);
-                var num3 = Math.Sin(num/2.0)*Math.Sin(num/2.0) + 
+                var deltaLatitude = DegreesToRadians(b.Latitude) - DegreesToRadians(a.Latitude);
+                var deltaLongitude = DegreesToRadians(b.Longitude) - DegreesToRadians(a.Longitude);
+                var haversine = Math.Sin(deltaLatitude/2.0)*Math.Sin(deltaLatitude/2.0) + 
                     Math.Cos(DegreesToRadians(a.Latitude))*
                     Math.Cos(DegreesToRadians(b.Latitude))*
-                    Math.Sin(num2/2.0)*
-                    Math.Sin(num2/2.0);
-                // Example: one degree of latitude apart gives num3 ≈ 7.6e-5 and num4 ≈ 0.01745
-                // radians, so about 111319 m.
-                var num4 = 2.0*Math.Atan2(Math.Sqrt(num3), Math.Sqrt(1.0 - num3));
+                    Math.Sin(deltaLongitude/2.0)*
+                    Math.Sin(deltaLongitude/2.0);
+                // Example: one degree of latitude apart gives haversine ≈ 7.6e-5 and centralAngle
+                // ≈ 0.01745 radians, so about 111319 m.
+                var centralAngle = 2.0*Math.Atan2(Math.Sqrt(haversine), Math.Sqrt(1.0 - haversine));
                 // The WGS84 equatorial radius in metres, so the central angle becomes metres.
-                return 6378137.0*num4;
+                return 6378137.0*centralAngle;
             }
             return -1.0;
         }

@@ -62,9 +62,9 @@ namespace Lagartas.Mobile.Remotes
             {
                 var content = JsonConvert.SerializeObject(list.MapTo<List<TDto>>());
 
-                var sink = "api/" + Controller + "/Apagar/";
+                var url = "api/" + Controller + "/Apagar/";
 
-                var response = await Client.PostAsync(sink, new StringContent(content, Encoding.UTF8, "application/json"), ct);
+                var response = await Client.PostAsync(url, new StringContent(content, Encoding.UTF8, "application/json"), ct);
 
                 // Unauthorized is reported separately from other failures so callers can tell an
                 // expired login from a server error.
@@ -99,9 +99,9 @@ namespace Lagartas.Mobile.Remotes
             {
                 var content = JsonConvert.SerializeObject(list.MapTo<List<TDto>>());
 
-                var sink = "api/" + Controller + "/Atualizar/";
+                var url = "api/" + Controller + "/Atualizar/";
 
-                var response = await Client.PostAsync(sink, new StringContent(content, Encoding.UTF8, "application/json"), ct);
+                var response = await Client.PostAsync(url, new StringContent(content, Encoding.UTF8, "application/json"), ct);
 
                 if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
@@ -133,9 +133,9 @@ namespace Lagartas.Mobile.Remotes
             {
                 var content = JsonConvert.SerializeObject(list.MapTo<List<TDto>>());
 
-                var sink = "api/" + Controller + "/Criar/";
+                var url = "api/" + Controller + "/Criar/";
 
-                var response = await Client.PostAsync(sink, new StringContent(content, Encoding.UTF8, "application/json"), ct);
+                var response = await Client.PostAsync(url, new StringContent(content, Encoding.UTF8, "application/json"), ct);
 
                 if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
@@ -161,9 +161,9 @@ namespace Lagartas.Mobile.Remotes
         public virtual async Task<int> Sync(long rowVersao, CancellationToken ct)
         {
             // For example, rowVersao 57 requests ".../Sincronizar?rowVersao=57".
-            var sink = "api/" + Controller + "/Sincronizar?rowVersao=" + rowVersao;
+            var url = "api/" + Controller + "/Sincronizar?rowVersao=" + rowVersao;
 
-            var response = await Client.GetAsync(sink, ct);
+            var response = await Client.GetAsync(url, ct);
 
             if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {

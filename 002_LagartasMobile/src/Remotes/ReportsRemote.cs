@@ -26,9 +26,9 @@ namespace Lagartas.Mobile.Remotes {
             UnitOfWork db = new UnitOfWork(dataBase);
             // Only the first stored user is used, so the local user table is expected to hold the
             // signed-in account first.
-            var u = db.UsuarioRepository.GetAll().FirstOrDefault();
-            if (u != null) {
-                token = u.Token;
+            var usuario = db.UsuarioRepository.GetAll().FirstOrDefault();
+            if (usuario != null) {
+                token = usuario.Token;
             }
 
             // Timeout is built as hours, minutes, seconds, so Settings.ShortTimeout counts
