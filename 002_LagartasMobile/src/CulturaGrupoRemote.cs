@@ -38,7 +38,7 @@ namespace Lagartas.Mobile
 
             // 401 is checked before the general success test so an expired session raises
             // Unauthorized rather than the generic Fail.
-            if ((int)response.StatusCode == 401)
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {
                 throw new RequestException(ProblemCode.Unauthorized);
             }

@@ -35,7 +35,7 @@ namespace Lagartas.Mobile
 
             // Unauthorized is tested first because 401 also fails the success check below and
             // would otherwise report Fail.
-            if ((int)response.StatusCode == 401)
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {
                 throw new RequestException(ProblemCode.Unauthorized);
             }

@@ -37,7 +37,7 @@ namespace Lagartas.Mobile
 
             // A 401 must be caught before the success check so the caller can tell a lost session
             // from other failures.
-            if ((int)response.StatusCode == 401)
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {
                 throw new RequestException(ProblemCode.Unauthorized);
             }

@@ -31,23 +31,21 @@ namespace Lagartas.Mobile
         public override async Task<int> GetAll(CancellationToken ct)
         {
             var repository = GetRepository();
-            {
-                var uri = $"api/{Controller}/Listar";
-                var response = await Client.GetAsync(uri, ct);
-                if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
-                    throw new RequestException(ProblemCode.Unauthorized);
+            var uri = $"api/{Controller}/Listar";
+            var response = await Client.GetAsync(uri, ct);
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                throw new RequestException(ProblemCode.Unauthorized);
 
-                if (!response.IsSuccessStatusCode)
-                    throw new RequestException(ProblemCode.Fail);
+            if (!response.IsSuccessStatusCode)
+                throw new RequestException(ProblemCode.Fail);
 
-                var json = await response.Content.ReadAsStringAsync();
-                var result = JsonConvert.DeserializeObject<List<PragaVM>>(json);
+            var json = await response.Content.ReadAsStringAsync();
+            var result = JsonConvert.DeserializeObject<List<PragaVM>>(json);
 
-                // Inserts new pests and updates existing ones, returning the count the repository
-                // reports so callers can show how many rows were synced.
-                var total = repository.AddOrUpdateAll(result.MapTo<List<Praga>>());
-                return total;
-            }
+            // Inserts new pests and updates existing ones, returning the count the repository
+            // reports so callers can show how many rows were synced.
+            var total = repository.AddOrUpdateAll(result.MapTo<List<Praga>>());
+            return total;
         }
     }
 }

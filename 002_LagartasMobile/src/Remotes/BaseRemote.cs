@@ -78,7 +78,7 @@ namespace Lagartas.Mobile.Remotes
 
             // 401 is reported separately so callers can tell an expired or missing token from
             // other failures.
-            if ((int)response.StatusCode == 401)
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {
                 throw new RequestException(ProblemCode.Unauthorized);
             }
