@@ -16,16 +16,15 @@ namespace Lagartas.Mobile.Droid.Helpers
         public void SetColor(Color color)
         {
 
-            // 21 is Lollipop. SetStatusBarColor does not exist below it, so older devices keep
-            // their colour.
-            if ((int)global::Android.OS.Build.VERSION.SdkInt >= 21)
+            // SetStatusBarColor does not exist below Lollipop, so older devices keep their colour.
+            if (global::Android.OS.Build.VERSION.SdkInt >= global::Android.OS.BuildVersionCodes.Lollipop)
             {
-                var window = Xamarin.Forms.Forms.Context as Android.App.Activity;
+                var activity = Xamarin.Forms.Forms.Context as Android.App.Activity;
                 // The translucent flag must be cleared and DrawsSystemBarBackgrounds added, or the
                 // colour is not shown.
-                window.Window.ClearFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
-                window.Window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
-                window.Window.SetStatusBarColor(color.ToAndroid());
+                activity.Window.ClearFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
+                activity.Window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
+                activity.Window.SetStatusBarColor(color.ToAndroid());
             }
         }
     }

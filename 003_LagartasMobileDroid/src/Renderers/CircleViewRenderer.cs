@@ -4,10 +4,8 @@ using Lagartas.Mobile.CustomComponents;
 using Lagartas.Mobile.Droid.Renderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using View = Lagartas.Mobile.CustomComponents.CircleView;
-using PlatformView = global::Android.Views.View;
 
-[assembly: ExportRenderer(typeof(View), typeof(CircleViewRenderer))]
+[assembly: ExportRenderer(typeof(CircleView), typeof(CircleViewRenderer))]
 namespace Lagartas.Mobile.Droid.Renderers
 {
 	/// <summary>
@@ -21,13 +19,10 @@ namespace Lagartas.Mobile.Droid.Renderers
 		}
 		protected override void OnElementChanged(ElementChangedEventArgs<BoxView> e) {
 			base.OnElementChanged(e);
-
-			if (e.OldElement == null) {
-			}
 		}
 		public override void Draw(Canvas canvas) {
 			// Element is cast to CircleView, so this renderer only serves that type.
-			View view = (View)Element;
+			CircleView view = (CircleView)Element;
 			Rect drawingRect = new Rect();
 			GetDrawingRect(drawingRect);
 			Rect borderDrawingRect = drawingRect;
@@ -38,14 +33,14 @@ namespace Lagartas.Mobile.Droid.Renderers
 			};
 			// Example: in a 100x60 view the radius is 30, so the short sides become full
 			// semicircles.
-			int minRadius = System.Math.Min(this.Width, this.Height);
-			canvas.DrawRoundRect(new RectF(borderDrawingRect), (minRadius / 2), (minRadius / 2), backPaint);
+			int minSide = System.Math.Min(this.Width, this.Height);
+			canvas.DrawRoundRect(new RectF(borderDrawingRect), (minSide / 2), (minSide / 2), backPaint);
 
 			// The stroke is drawn second so it sits over the edge of the fill.
 			backPaint.Color = view.StrokeColor.ToAndroid();
 			backPaint.StrokeWidth = (float)view.StrokeThickness;
 			backPaint.SetStyle(Paint.Style.Stroke);
-			canvas.DrawRoundRect(new RectF(drawingRect), (minRadius / 2), (minRadius / 2), backPaint);
+			canvas.DrawRoundRect(new RectF(drawingRect), (minSide / 2), (minSide / 2), backPaint);
 		}
 	}
 }

@@ -4,7 +4,6 @@ using Lagartas.Mobile.Droid.Renderers;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using Switch = Lagartas.Mobile.CustomComponents.CustomSwitch;
 
 [assembly: ExportRenderer(typeof(CustomSwitch), typeof(CustomSwitchRenderer))]
 namespace Lagartas.Mobile.Droid.Renderers
@@ -13,13 +12,13 @@ namespace Lagartas.Mobile.Droid.Renderers
     /// Wraps a native Android Switch and keeps its checked state and the Forms IsToggled value in
     /// step, in both directions.
     /// </summary>
-    public class CustomSwitchRenderer : ViewRenderer<Switch, global::Android.Widget.Switch>
+    public class CustomSwitchRenderer : ViewRenderer<CustomSwitch, global::Android.Widget.Switch>
     {
         public CustomSwitchRenderer()
         {
         }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Switch> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<CustomSwitch> e)
         {
             base.OnElementChanged(e);
 
@@ -37,11 +36,11 @@ namespace Lagartas.Mobile.Droid.Renderers
             }
 
             // TextOn and TextOff are read once here, so later changes to them are not picked up.
-            var switcho = new global::Android.Widget.Switch(Forms.Context) { TextOn = Element.TextOn, TextOff = Element.TextOff };           
-            switcho.CheckedChange += ControlValueChanged;
+            var nativeSwitch = new global::Android.Widget.Switch(Forms.Context) { TextOn = Element.TextOn, TextOff = Element.TextOff };           
+            nativeSwitch.CheckedChange += ControlValueChanged;
 
             Element.Toggled += ElementToggled;
-            SetNativeControl(switcho);
+            SetNativeControl(nativeSwitch);
 
             
         }

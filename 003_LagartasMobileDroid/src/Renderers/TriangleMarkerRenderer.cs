@@ -43,7 +43,7 @@ namespace Lagartas.Mobile.Droid.Renderers
                 var trianglePath = new Path();
                 // The path ends back at the start point, which closes the triangle for the
                 // CornerPathEffect.
-                trianglePath.MoveTo(Width, 0 + 0);
+                trianglePath.MoveTo(Width, 0);
                 trianglePath.LineTo(Width, Height);
                 trianglePath.LineTo(0, Height);
                 trianglePath.LineTo(Width, 0);
@@ -58,7 +58,7 @@ namespace Lagartas.Mobile.Droid.Renderers
     
                 // Use this Path to calculate the other half(a rectangular path).
                 var rectPath = new Path();
-                rectPath.MoveTo(Width, 0 + 0);
+                rectPath.MoveTo(Width, 0);
                 // Example: in a 40x40 view this runs (40,0), (40,20), (20,40), (0,40). The rounded
                 // corners there are covered again with sharp ones.
                 rectPath.LineTo(Width, Height / 2);
@@ -74,7 +74,6 @@ namespace Lagartas.Mobile.Droid.Renderers
                 canvas.DrawPath(trianglePath, trianglePaint);
                 canvas.DrawPath(rectPath, rectPaint);
     
-                ////Optional lines
                 canvas.Save();
                 // Save and Restore enclose the clip with nothing drawn between them, so it has no
                 // effect on the output.
