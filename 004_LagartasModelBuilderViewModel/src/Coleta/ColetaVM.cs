@@ -6,13 +6,11 @@ namespace Lagartas.ModelBuilder.ViewModel.Coleta
 {
 
     ///<summary>
-    /// Gets and sets values for table dominio_coletalagarta
+    /// Gets and sets values for table dominio_coletalagarta: one field collection at a point;
+    /// indicator counts travel in Coletaindicador.
     ///</summary>
     public class ColetaVM
     {
-        /// <summary>
-        /// One field collection at a point; indicator counts travel in Coletaindicador.
-        /// </summary>
         public string Id { get; set; }
 
         public string PontoId { get; set; }
@@ -54,8 +52,7 @@ namespace Lagartas.ModelBuilder.ViewModel.Coleta
         public double? Latitude { get; set; }
         public double? Longitude { get; set; }
         /// <summary>
-        /// Validado and Arquivado are independent flags; the shown code does not tie one to the
-        /// other.
+        /// Validado and Arquivado are independent flags; neither is tied to the other.
         /// </summary>
         public bool Validado { get; set; }
         public bool Arquivado { get; set; }

@@ -9,10 +9,6 @@ namespace Lagartas.ModelBuilder.ViewModel.EstadioFenologico
     [Serializable()]
     public class MobileEstadioFenologicoVM
     {
-        /// <summary>
-        /// OrdemDeExibicao sets the listing order of stages, which an alphabetical sort of Nome
-        /// would not give.
-        /// </summary>
         public string Id { get; set; }
         /// <summary>
         /// Stages belong to a crop group, not to a single crop.
@@ -21,6 +17,9 @@ namespace Lagartas.ModelBuilder.ViewModel.EstadioFenologico
         public string CulturaGrupoNome { get; set; }
         public string NomeAbreviado { get; set; }
         public string Nome { get; set; }
+        /// <summary>
+        /// Sets the listing order of stages, which an alphabetical sort of Nome would not give.
+        /// </summary>
         public int OrdemDeExibicao { get; set; }
         public bool RowExcluido { get; set; }
         public string RowVersao { get; set; }

@@ -4,15 +4,13 @@ namespace Lagartas.ModelBuilder.ViewModel.Estado
 {
 
     ///<summary>
-    /// Gets and sets values for table dominio_estado
+    /// Gets and sets values for table dominio_estado. Carries the full audit trail of creation,
+    /// change and deletion; only creation fields are non-nullable, since a state is always created
+    /// but not always changed or deleted.
     ///</summary>
     [Serializable()]
     public class MobileEstadoVM
     {
-        /// <summary>
-        /// Carries the full audit trail of creation, change and deletion; only creation fields are
-        /// non-nullable, since a state is always created but not always changed or deleted.
-        /// </summary>
         public string Id { get; set; }
         public int? Codigo { get; set; }
         public string Nome { get; set; }

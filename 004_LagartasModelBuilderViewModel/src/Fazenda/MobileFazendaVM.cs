@@ -8,11 +8,11 @@ namespace Lagartas.ModelBuilder.ViewModel.Fazenda
     [Serializable()]
     public class MobileFazendaVM
     {
+        public string Id { get; set; }
         /// <summary>
         /// Carries both RegionalId and RegiaoId so a farm can be filtered by either level without a
         /// lookup.
         /// </summary>
-        public string Id { get; set; }
         public string RegionalId { get; set; }
         public string RegiaoId { get; set; }
         public string RegiaoNome { get; set; }

@@ -2,10 +2,6 @@ using System;
 
 namespace Lagartas.ModelBuilder.ViewModel.Ponto
 {
-    /// <summary>
-    /// DataUltimaAlteracao is a DateTimeOffset so the offset of the last edit survives between
-    /// clients.
-    /// </summary>
     public class PontoVM
     {
         public string Id { get; set; }
@@ -20,6 +16,9 @@ namespace Lagartas.ModelBuilder.ViewModel.Ponto
         public double? Latitude { get; set; }
         public double? Longitude { get; set; }
         public bool RowExcluido { get; set; }
+        /// <summary>
+        /// A DateTimeOffset, so the offset of the last edit survives between clients.
+        /// </summary>
         public DateTimeOffset DataUltimaAlteracao { get; set; }
         public string RowVersao { get; set; }
     }
