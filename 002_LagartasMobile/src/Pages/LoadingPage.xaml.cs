@@ -4,8 +4,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Xamarin.Forms;
-
 namespace Lagartas.Mobile.Pages
 {
 	public partial class LoadingPage : ContentPage

@@ -67,7 +67,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -100,7 +100,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -129,7 +129,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -158,7 +158,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -182,7 +182,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -219,7 +219,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -243,7 +243,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -267,7 +267,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -291,7 +291,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -315,7 +315,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -339,7 +339,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -363,7 +363,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -387,7 +387,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -411,7 +411,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -435,7 +435,7 @@ namespace Lagartas.Mobile.Services
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -488,7 +488,7 @@ namespace Lagartas.Mobile.Services
                     return LoginResult.Fail;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return LoginResult.Fail;
             }
@@ -548,7 +548,7 @@ namespace Lagartas.Mobile.Services
 
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
