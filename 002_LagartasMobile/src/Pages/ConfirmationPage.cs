@@ -1,7 +1,6 @@
 using Lagartas.Mobile.Interfaces;
 using Lagartas.Mobile.ViewModels;
 using Xamarin.Forms;
-using ITracker = Lagartas.Mobile.Interfaces.ITracker;
 
 namespace Lagartas.Mobile.Pages
 {
@@ -29,7 +28,7 @@ namespace Lagartas.Mobile.Pages
         {
             base.OnAppearing();
 
-            DependencyService.Get<Interfaces.ITracker>().EnterScreen("Confirmação", this.Title);
+            DependencyService.Get<ITracker>().EnterScreen("Confirmação", this.Title);
         }
     }
 }

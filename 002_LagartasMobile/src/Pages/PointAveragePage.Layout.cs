@@ -7,7 +7,6 @@ namespace Lagartas.Mobile.Pages
 {	
 	public partial class PointAveragePage : ContentPage
 	{
-		[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
 		private void InitializeComponent()
 		{
 			Title = "Média por Ponto";
@@ -16,9 +15,9 @@ namespace Lagartas.Mobile.Pages
 			positionToolbar.SetBinding(MenuItem.CommandProperty, "UpdateUserPositionCommand");
 			ToolbarItems.Add(positionToolbar);
 
-			var rootPage = new Grid { RowSpacing = 0 };
-			rootPage.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
-			rootPage.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
+			var rootGrid = new Grid { RowSpacing = 0 };
+			rootGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+			rootGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
 
 			var action = new Grid();
 			Grid.SetRow(action, 0);
@@ -112,7 +111,7 @@ namespace Lagartas.Mobile.Pages
 			Grid.SetColumnSpan(divider, 2);
 			divider.HeightRequest = new OnPlatform<double> { iOS = 1d, Android = 0.5 };
 			action.Children.Add(divider);
-			rootPage.Children.Add(action);
+			rootGrid.Children.Add(action);
 
 			var listView = new BindableListView(ListViewCachingStrategy.RecycleElement);
 			Grid.SetRow(listView, 1);
@@ -124,7 +123,7 @@ namespace Lagartas.Mobile.Pages
 			listView.SetBinding(BindableListView.ItemClickedCommandProperty, "ItemClickedCommand");
 			listView.HasUnevenRows = true;
 			listView.ItemTemplate = new DataTemplate(LoadDataTemplate);
-			rootPage.Children.Add(listView);
+			rootGrid.Children.Add(listView);
 
 			var addPointContainer = new Grid
 			{
@@ -162,7 +161,7 @@ namespace Lagartas.Mobile.Pages
 			circleTapGesture.SetBinding(TapGestureRecognizer.CommandProperty, "AddPontoCommand");
 			circleTapBox.GestureRecognizers.Add(circleTapGesture);
 			addPointContainer.Children.Add(circleTapBox);
-			rootPage.Children.Add(addPointContainer);
+			rootGrid.Children.Add(addPointContainer);
 
 			var loadingView = new ContentView
 			{
@@ -179,7 +178,7 @@ namespace Lagartas.Mobile.Pages
 				XAlign = TextAlignment.Center
 			};
 			loadingView.Content = loadingLabel;
-			rootPage.Children.Add(loadingView);
+			rootGrid.Children.Add(loadingView);
 
 			var loading = new ContentView
 			{
@@ -217,9 +216,9 @@ namespace Lagartas.Mobile.Pages
 			loadingStackView.Children.Add(loadingMessage);
 
 			loading.Content = loadingStackView;
-			rootPage.Children.Add(loading);
+			rootGrid.Children.Add(loading);
 
-			Content = rootPage;
+			Content = rootGrid;
 		}
 	}
 }
