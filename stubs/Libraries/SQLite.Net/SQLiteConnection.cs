@@ -60,6 +60,14 @@ namespace SQLite.Net
             return type;
         }
 
+        /// <summary>The objects as a list, each of their types mapped.</summary>
+        private List<object> MappedAll(IEnumerable objects)
+        {
+            var list = objects.Cast<object>().ToList();
+            list.Select(o => o.GetType()).Distinct().ToList().ForEach(t => Mapped(t));
+            return list;
+        }
+
         public new TableQuery<T> Table<T>() where T : new()
         {
             Mapped(typeof(T));
@@ -103,16 +111,12 @@ namespace SQLite.Net
 
         public new int InsertAll(IEnumerable objects)
         {
-            var list = objects.Cast<object>().ToList();
-            list.Select(o => o.GetType()).Distinct().ToList().ForEach(t => Mapped(t));
-            return base.InsertAll(list);
+            return base.InsertAll(MappedAll(objects));
         }
 
         public int InsertOrReplaceAll(IEnumerable objects)
         {
-            var list = objects.Cast<object>().ToList();
-            list.Select(o => o.GetType()).Distinct().ToList().ForEach(t => Mapped(t));
-            return base.InsertAll(list, "OR REPLACE");
+            return base.InsertAll(MappedAll(objects), "OR REPLACE");
         }
 
         public new int UpdateAll(IEnumerable objects)
@@ -122,9 +126,7 @@ namespace SQLite.Net
 
         public new int UpdateAll(IEnumerable objects, bool runInTransaction)
         {
-            var list = objects.Cast<object>().ToList();
-            list.Select(o => o.GetType()).Distinct().ToList().ForEach(t => Mapped(t));
-            return base.UpdateAll(list, runInTransaction);
+            return base.UpdateAll(MappedAll(objects), runInTransaction);
         }
     }
 
