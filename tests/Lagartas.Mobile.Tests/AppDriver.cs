@@ -73,7 +73,7 @@ namespace Lagartas.Mobile.Tests
         public Task Tap(string button) => Ui(() =>
         {
             ((IButtonController)AppHost.Descendants(AppHost.CurrentPage).OfType<Button>()
-                .First(b => b.Text == button || b.Command != null && b.BindingContext?.GetType().GetProperty(button)?.GetValue(b.BindingContext) == b.Command)).SendClicked();
+                .First(b => b.Text == button || Bound(b, button, b.Command))).SendClicked();
             return true;
         });
 
@@ -81,16 +81,17 @@ namespace Lagartas.Mobile.Tests
         public Task TapGesture(string commandPath) => Ui(() =>
         {
             var view = AppHost.Descendants(AppHost.CurrentPage).OfType<View>()
-                .First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any(t => t.Command != null && Bound(t, commandPath)));
+                .First(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any(t => Bound(t, commandPath, t.Command)));
             view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view);
             return true;
         });
 
-        private static bool Bound(BindableObject target, string path)
+        /// <summary>Whether the command is the one that the target's view model holds under the name.</summary>
+        private static bool Bound(BindableObject target, string path, System.Windows.Input.ICommand command)
         {
             var context = target.BindingContext;
             var property = context?.GetType().GetProperty(path);
-            return property != null && ReferenceEquals(property.GetValue(context), ((TapGestureRecognizer)target).Command);
+            return command != null && property != null && ReferenceEquals(property.GetValue(context), command);
         }
 
         /// <summary>Types into the entry whose text is bound to the view model's property.</summary>
